@@ -118,11 +118,12 @@ namespace VelneNor
         private enum TrybyPracy
         {
             RETRANSMISJA,
-            KONFIGURACJA_PARAMETROW,
-            KONFIGURACJA_MODULOW,
-            ODCZYT_STATUSU,
-            ODCZYT_SYGNATUR_NASLUCHWANYCH,
-            ODCZYT_KOMUNIKATOW,
+            Konfiguracja_Urzadzenia,
+            Konfiguracja_Sygnatur,
+            Odczyt_Statusu,
+            Odczyt_Sygnatur,
+            Odczyt_Komunikatow,
+            Pusta_Konfiguracja,
             NIE_WYBRANO
         };
 

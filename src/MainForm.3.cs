@@ -1199,4 +1199,17 @@ namespace VelneNor
         }
         #endregion
     }
+
+    /// <summary>
+    /// The kind of an allocator signature written by ciagPodzielnika. RKP is the read packet, so it
+    /// shares the value of Odczyt (code 0x13).
+    /// </summary>
+    public enum RodzajPakietuPodzielnika
+    {
+        Odczyt = 0,
+        RKP = Odczyt,
+        RKR1 = 1,
+        RKR2 = 2,
+        RKR3 = 3
+    }
 }

@@ -22,7 +22,7 @@ namespace VelneNor
             byte[] inputData = new byte[cnt];
             comPort.Read(inputData, 0, cnt);
             int buflen = bufor.Length;
-            bufor = ResizeArray(bufor, buflen+cnt);
+            bufor = (byte[])ResizeArray(bufor, buflen+cnt);
             for (int i=0; i<cnt; i++)
             {
                 bufor[buflen + i] = inputData[i];
@@ -123,7 +123,7 @@ namespace VelneNor
                                     // The current TRYB_PRACY decides what follows authorisation: a
                                     // status request, the parameter configuration, or the
                                     // signature configuration.
-                                    if (TRYB_PRACY == TrybyPracy.NONE) // ACK1 STATUS_REQ
+                                    if (TRYB_PRACY == TrybyPracy.Odczyt_Statusu) // ACK1 STATUS_REQ
                                     {
                                         tryb_autoryzacji = false;
                                         // The 32-bit value from bytes 4 to 7 and bytes 8 and 9 are

@@ -517,7 +517,7 @@ namespace VelneNor
         /// <summary>
         /// PadRight(2) has no effect on a two-digit value, so {0x0A, 0x1F} gives "0A1F".
         /// </summary>
-        public string ByteToHexWithoutSpace(byte[] comByte)
+        public string ByteToHexWithoutSpace(params byte[] comByte)
         {
             StringBuilder builder = new StringBuilder(comByte.Length * 3);
             foreach (byte data in comByte)

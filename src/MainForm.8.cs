@@ -7,7 +7,6 @@ using System.Drawing.Printing;
 using System.Threading;
 using System.Windows.Forms;
 using Microsoft.Win32;
-using VelneNor.Properties;
 
 namespace VelneNor
 {
@@ -598,6 +597,10 @@ namespace VelneNor
             {
                 gvSygnatury[colNumerRekordu.Index, i].Value = (i + 1).ToString();
             }
+            // Mono writes the values of Rows.Add after this event, so the numbers are written
+            // again once they are in.
+            if (gvSygnatury.IsHandleCreated)
+                gvSygnatury.BeginInvoke(new MethodInvoker(przeliczNumeryWierszy));
         }
         private void odswiezIloscSygnatur()
         {

@@ -103,7 +103,7 @@ namespace VelneNor
                                         bool retrCancelled = false;
                                         if (tryb_autoryzacjiIR)//gdy tryb autoryzacji wysylamy aktualne zapytanie
                                         {
-                                            if (TRYB_PRACY == TrybyPracy.Odczytu_I_Konfiguracji)
+                                            if (TRYB_PRACY == TrybyPracy.Odczyt_Statusu)
                                             {
                                                 byte[] data = STATUS_REQ_IR();
                                                 WriteDataIR(data, (byte)(data[0] + 3));
