@@ -599,8 +599,8 @@ namespace VelneNor
             }
             // Mono writes the values of Rows.Add after this event, so the numbers are written
             // again once they are in.
-            if (gvSygnatury.IsHandleCreated)
-                gvSygnatury.BeginInvoke(new MethodInvoker(przeliczNumeryWierszy));
+            if (IsHandleCreated)
+                BeginInvoke(new MethodInvoker(przeliczNumeryWierszy));
         }
         private void odswiezIloscSygnatur()
         {

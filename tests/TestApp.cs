@@ -22,6 +22,9 @@ namespace VelneNor.Tests
         public static readonly List<string> Messages = new List<string>();
         public static readonly Queue<DialogResult> Answers = new Queue<DialogResult>();
         public static Action<Form> OnDialog;
+        /// <summary>The file and the file type (1-based) chosen in the next file dialog.</summary>
+        public static string FileAnswer;
+        public static int FileTypeAnswer = 1;
 
         static readonly object gate = new object();
 
@@ -67,6 +70,15 @@ namespace VelneNor.Tests
                     lock (Messages) Messages.Add(text);
                     f.DialogResult = Answers.Count > 0 ? Answers.Dequeue() : DialogResult.Yes;
                     f.Close();
+                }
+                else if (FileAnswer != null && f.GetType().FullName.EndsWith("DialogForm") && f.Visible)
+                {
+                    var dialog = f.GetType().GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
+                    T Part<T>(string name) => (T)typeof(FileDialog).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog);
+                    Part<ComboBox>("fileTypeComboBox").SelectedIndex = FileTypeAnswer - 1;
+                    Part<ComboBox>("fileNameComboBox").Text = FileAnswer;
+                    FileAnswer = null;
+                    Part<Button>("openSaveButton").PerformClick();
                 }
                 else if (OnDialog != null && f.Modal && f.Visible)
                     OnDialog(f);
@@ -131,7 +143,7 @@ namespace VelneNor.Tests
         }
         /// <summary>Runs an event handler of the form the way its control does.</summary>
         public void Click(string handler) { Call(handler, Form, EventArgs.Empty); }
-        public string Text(string control) { return Ui.Run(() => ((Control)Field(control).GetValue(Form)).Text); }
+        public string Text(string control) { return Ui.Run(() => control == "this" ? Form.Text : ((Control)Field(control).GetValue(Form)).Text); }
         public T Ctl<T>(string name) where T : class { return Get<T>(name); }
         public string[] Messages { get { lock (Ui.Messages) return Ui.Messages.ToArray(); } }
 
@@ -153,8 +165,67 @@ namespace VelneNor.Tests
 
         public void Dispose()
         {
-            Ui.Run(() => { Form.Close(); Form.Dispose(); });
+            Ui.Run(() =>
+            {
+                // A window closed at start (no dictionary) is left as the program leaves it.
+                if (Form.Visible) { Form.Close(); Form.Dispose(); }
+            });
             Registry.CurrentUser.DeleteSubKeyTree(TestKey, false);
+        }
+    }
+}
+
+namespace VelneNor.Tests
+{
+    /// <summary>
+    /// Pty pairs made by socat: the program's ends are linked as /dev/ttyUSB7 (raw, written by the
+    /// test), /dev/ttyUSB8 (IR head) and /dev/ttyUSB9 (radio link); the repeater stand-in plays the
+    /// device on the other ends of the last two. The launcher's DataReceived poller runs as it does
+    /// when the program is started.
+    /// </summary>
+    public sealed class Device : IDisposable
+    {
+        public const string Raw = "/dev/ttyUSB7", Ir = "/dev/ttyUSB8", Rf = "/dev/ttyUSB9";
+        public readonly string Dir = Path.Combine(Path.GetTempPath(), "velnenor-tests");
+        readonly List<System.Diagnostics.Process> processes = new List<System.Diagnostics.Process>();
+        static bool pollerStarted;
+        public FileStream RawEnd;
+
+        public Device()
+        {
+            Directory.CreateDirectory(Dir);
+            foreach (var pair in new[] { new[] { Raw, "raw" }, new[] { Ir, "ir" }, new[] { Rf, "rf" } })
+            {
+                File.Delete(Path.Combine(Dir, pair[1]));
+                Start("socat", string.Format("pty,raw,echo=0,link={0} pty,raw,echo=0,link={1}", pair[0], Path.Combine(Dir, pair[1])));
+            }
+            for (int i = 0; i < 100 && !new[] { "raw", "ir", "rf" }.All(x => File.Exists(Path.Combine(Dir, x))); i++)
+                Thread.Sleep(50);
+            string bin = Path.GetDirectoryName(new Uri(typeof(Device).Assembly.CodeBase).LocalPath);
+            string stubs = Path.GetFullPath(Path.Combine(bin, "..", "..", "..", "..", "stubs"));
+            Start("python3", string.Format("{0}/repeater.py --ir {1}/ir --rf {1}/rf --auth-period 1", stubs, Dir));
+            RawEnd = new FileStream(Path.Combine(Dir, "raw"), FileMode.Open, FileAccess.ReadWrite);
+            if (!pollerStarted)
+            {
+                pollerStarted = true;
+                new SerialEvents().Start();
+            }
+            Thread.Sleep(300);
+        }
+
+        void Start(string file, string args)
+        {
+            var p = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo(file, args) { UseShellExecute = false });
+            processes.Add(p);
+        }
+
+        public void Dispose()
+        {
+            RawEnd.Dispose();
+            foreach (var p in processes)
+            {
+                try { p.Kill(); p.WaitForExit(); } catch (InvalidOperationException) { }
+            }
         }
     }
 }
