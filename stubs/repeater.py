@@ -209,7 +209,7 @@ class Repeater:
             if first >= len(self.signatures):
                 return self.nack(0x33)
             chosen = list(range(first, min(last, len(self.signatures) - 1) + 1))
-            out = bytearray(b'\x4A' + u16(len(chosen)) + b'\x00\x00')
+            out = bytearray(b'\x4A' + u16(len(chosen)) + b'\x00')
             for i in chosen:
                 rec = bytearray(16)
                 rec[1:3] = u16(i)
