@@ -599,8 +599,13 @@ namespace VelneNor
             }
             // Mono writes the values of Rows.Add after this event, so the numbers are written
             // again once they are in.
+            int pierwszy = e.RowIndex, ostatni = e.RowIndex + e.RowCount;
             if (IsHandleCreated)
-                BeginInvoke(new MethodInvoker(przeliczNumeryWierszy));
+                BeginInvoke(new MethodInvoker(() =>
+                {
+                    for (int i = pierwszy; i < ostatni && i < gvSygnatury.RowCount; i++)
+                        gvSygnatury[colNumerRekordu.Index, i].Value = (i + 1).ToString();
+                }));
         }
         private void odswiezIloscSygnatur()
         {
