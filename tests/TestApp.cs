@@ -226,6 +226,8 @@ namespace VelneNor.Tests
             {
                 try { p.Kill(); p.WaitForExit(); } catch (InvalidOperationException) { }
             }
+            foreach (var link in new[] { Raw, Ir, Rf })
+                File.Delete(link);
         }
     }
 }
