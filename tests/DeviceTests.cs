@@ -35,8 +35,10 @@ namespace VelneNor.Tests
                     Assert.Contains(Device.Ir, listed);
                     Assert.Contains(Device.Rf, listed);
                     Ui.Run(() => app.Get<ComboBox>("cboPortIR").Text = "");
+                    Ui.Run(() => app.Get<ComboBox>("cboPort").Text = "");
                     app.Click("btPortIROnOff_Click");
-                    Assert.False(app.Get<bool>("portIRWlaczony"));
+                    app.Click("btPortONOFF_Click");
+                    Assert.False(app.Get<bool>("portIRWlaczony") || app.Get<bool>("portWlaczony"));
 
                     OpenIr(app);
                     Assert.Equal("Close IR port", app.Text("btPortIROnOff"));
