@@ -86,7 +86,7 @@ namespace VelneNor
             this.btPolski.Font = new System.Drawing.Font("Verdana", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btPolski.Location = new System.Drawing.Point(421, 289);
             this.btPolski.Name = "btPolski";
-            this.btPolski.Size = new System.Drawing.Size(151, 23);
+            this.btPolski.Size = new System.Drawing.Size(151, 25);
             this.btPolski.TabIndex = 3;
             this.btPolski.Text = "Wybierz POLSKI";
             this.btPolski.UseVisualStyleBackColor = true;
@@ -97,7 +97,7 @@ namespace VelneNor
             this.btAngielski.Font = new System.Drawing.Font("Verdana", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btAngielski.Location = new System.Drawing.Point(222, 123);
             this.btAngielski.Name = "btAngielski";
-            this.btAngielski.Size = new System.Drawing.Size(151, 23);
+            this.btAngielski.Size = new System.Drawing.Size(151, 25);
             this.btAngielski.TabIndex = 4;
             this.btAngielski.Text = "Select ENGLISH";
             this.btAngielski.UseVisualStyleBackColor = true;
@@ -108,7 +108,7 @@ namespace VelneNor
             this.btWloski.Font = new System.Drawing.Font("Verdana", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btWloski.Location = new System.Drawing.Point(18, 123);
             this.btWloski.Name = "btWloski";
-            this.btWloski.Size = new System.Drawing.Size(165, 23);
+            this.btWloski.Size = new System.Drawing.Size(165, 25);
             this.btWloski.TabIndex = 5;
             this.btWloski.Text = "Selezionare ITALIANO";
             this.btWloski.UseVisualStyleBackColor = true;
@@ -120,7 +120,7 @@ namespace VelneNor
             this.btFrancuski.Font = new System.Drawing.Font("Verdana", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btFrancuski.Location = new System.Drawing.Point(412, 123);
             this.btFrancuski.Name = "btFrancuski";
-            this.btFrancuski.Size = new System.Drawing.Size(173, 23);
+            this.btFrancuski.Size = new System.Drawing.Size(173, 25);
             this.btFrancuski.TabIndex = 6;
             this.btFrancuski.Text = "Sélectionnez FRANÇAIS";
             this.btFrancuski.UseVisualStyleBackColor = true;
@@ -156,7 +156,7 @@ namespace VelneNor
             this.btHiszpanski.Font = new System.Drawing.Font("Verdana", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btHiszpanski.Location = new System.Drawing.Point(213, 289);
             this.btHiszpanski.Name = "btHiszpanski";
-            this.btHiszpanski.Size = new System.Drawing.Size(173, 23);
+            this.btHiszpanski.Size = new System.Drawing.Size(173, 25);
             this.btHiszpanski.TabIndex = 8;
             this.btHiszpanski.Text = "Seleccione ESPAÑOL";
             this.btHiszpanski.UseVisualStyleBackColor = true;
@@ -180,7 +180,7 @@ namespace VelneNor
             this.btCzeski.Font = new System.Drawing.Font("Verdana", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btCzeski.Location = new System.Drawing.Point(16, 289);
             this.btCzeski.Name = "btCzeski";
-            this.btCzeski.Size = new System.Drawing.Size(173, 23);
+            this.btCzeski.Size = new System.Drawing.Size(173, 25);
             this.btCzeski.TabIndex = 10;
             this.btCzeski.Text = "Vyberte ČESKÉ";
             this.btCzeski.UseVisualStyleBackColor = true;
