@@ -227,22 +227,14 @@ class Repeater:
         return self.nack(0x30)
 
     def ack2(self):
-        d = self.now()
         work = self.config['work']
         f = bytearray(141)
         f[0] = 0xFB
         f[1:5] = self.header()
         f[5] = self.version
-        f[7:9] = u16(self.status_word)
-        f[9:11] = u16(self.time_code(d))
-        f[11:13] = u16(self.date_code(d))
-        f[13] = d.day
-        f[14] = d.weekday()
-        f[15:17] = u16(215)
-        f[17:19] = u16(3600)
-        f[19:21] = u16(int(time.time() - self.started) // 3600)
-        f[21:23] = u16(512)
-        f[23:25] = u16(len(self.messages))
+        # status word, time, date, day, weekday, temperature, mV, mAh, TNI and stored messages,
+        # as in STATUS
+        f[7:25] = self.status_fields()[:18]
         f[25:27] = u16(self.config_date)
         f[27:29] = work[0:2]
         f[29] = work[2]

@@ -10,7 +10,7 @@ namespace VelneNor.Tests
     /// <summary>The device jobs, over the ptys, with the repeater stand-in on the other ends.</summary>
     public class DeviceTests
     {
-        static void OpenIr(App app, string port = Device.Ir)
+        internal static void OpenIr(App app, string port = Device.Ir)
         {
             Ui.Run(() => app.Get<ComboBox>("cboPortIR").Text = port);
             app.Click("btPortIROnOff_Click");

@@ -126,8 +126,7 @@ namespace VelneNor.Tests
             using (var device = new Device())
             using (var app = new App())
             {
-                Ui.Run(() => app.Ctl<ComboBox>("cboPortIR").Text = Device.Raw);
-                app.Click("btPortIROnOff_Click");
+                DeviceTests.OpenIr(app, Device.Raw);
                 Ui.Run(() => app.Ctl<RadioButton>("rbKonfiguracjaParametrowPracy").Checked = true);
                 foreach (var code in new[] { "30", "31", "32", "33" })
                 {
