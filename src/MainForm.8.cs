@@ -462,13 +462,13 @@ namespace VelneNor
                         {
                             // The address is built as "a/b, c d" from four fields. The block is
                             // always set to 1.
-                            gvSygnatury.Rows.Add("", true, pole[1], TranslateCurrent("langAllocatorRKP"), "", pole[3].Trim() + "/" + pole[4].Trim() + ", " + pole[5].Trim() + " " + pole[6].Trim(), "", "1");
+                            gvSygnatury.Rows.Add("", true, pole[1], TranslateCurrent("langAllocatorRKP"), "", pole[3].Trim() + "/" + pole[4].Trim() + ", " + pole[5].Trim() + " " + pole[6].Trim(), "", "", "1");
                             //Zliczaj zduplikowane rekordy (dwa takie same numery w liście)
                             dodajDoSlownika(pole[1]);
                         }
                         else if(pole.Length == 9)
                         {
-                            gvSygnatury.Rows.Add("", true, pole[2], TranslateCurrent("langWatermeter"), "", pole[4].Trim() + "/" + pole[5].Trim() + ", " + pole[6].Trim() + " " + pole[7].Trim(), "", "1");
+                            gvSygnatury.Rows.Add("", true, pole[2], TranslateCurrent("langWatermeter"), "", pole[4].Trim() + "/" + pole[5].Trim() + ", " + pole[6].Trim() + " " + pole[7].Trim(), "", "", "1");
                             //Zliczaj zduplikowane rekordy (dwa takie same numery w liście)
                             dodajDoSlownika(pole[2]);
                         }
@@ -498,7 +498,7 @@ namespace VelneNor
                         pole = e.Split(";".ToCharArray());//dzielę ciąg wg średników
                         // There is no check of the field count here. A line with fewer than seven
                         // fields throws.
-                        gvSygnatury.Rows.Add("", true, pole[2], TranslateCurrent("langHeatmeter"), "", pole[3].Trim() + "/" + pole[4].Trim() + ", " + pole[5].Trim() + " " + pole[6].Trim(), "", "1");
+                        gvSygnatury.Rows.Add("", true, pole[2], TranslateCurrent("langHeatmeter"), "", pole[3].Trim() + "/" + pole[4].Trim() + ", " + pole[5].Trim() + " " + pole[6].Trim(), "", "", "1");
                         //Zliczaj zduplikowane rekordy (dwa takie same numery w liście)
                         dodajDoSlownika(pole[2]);
                     }

@@ -42,12 +42,14 @@ namespace VelneNor.Tests
                 Assert.Equal(new[] { "20000002", "30000003" }, rows.Select(r => r[2]));
                 Assert.Equal(new[] { "Allocator RKP", "Water meter" }, rows.Select(r => r[3]));
                 Assert.Equal("A/1, B 2", rows[0][5]);
+                Assert.All(rows, r => Assert.Equal("|1", r[7] + "|" + r[8]));
 
                 Ui.Answers.Enqueue(DialogResult.No);
                 Load(app, TempFile("h.15t", "h1", "h2", "x;y;40000004;A;1;B;2", "x;y;40000004;A;1;B;3"), 3);
                 rows = app.Rows();
                 Assert.Equal(4, rows.Length);
                 Assert.Equal(new[] { "Heat meter", "Heat meter" }, rows.Skip(2).Select(r => r[3]));
+                Assert.All(rows.Skip(2), r => Assert.Equal("|1", r[7] + "|" + r[8]));
                 Assert.Contains(app.Messages, m => m.Contains("40000004"));
                 Assert.True(Ui.WaitFor(() => string.Join(",", app.Rows().Select(r => r[0])) == "1,2,3,4"));
             }
