@@ -680,8 +680,6 @@ namespace VelneNor
             this.tbTransmissionStatus.Location = new System.Drawing.Point(30, 4);
             this.tbTransmissionStatus.Name = "tbTransmissionStatus";
             this.tbTransmissionStatus.Size = new System.Drawing.Size(293, 20);
-            this.tbTransmissionStatus.ReadOnly = true;
-            this.tbTransmissionStatus.BackColor = System.Drawing.Color.White;
             this.tbTransmissionStatus.TabIndex = 29;
             this.tbTransmissionStatus.TextChanged += new System.EventHandler(this.tbTransmissionStatus_TextChanged);
             // 
