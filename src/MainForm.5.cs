@@ -186,7 +186,7 @@ namespace VelneNor
                                 // This period is stored in 2-second units. A raw value of 30
                                 // displays as 60s.
                                 sb.Append(TranslateCurrent("langMessageOkresPoKtorymOdebranoPierwszyKomunikat") + ": " + (UInt16)(pakiet[38] + pakiet[39] * 256) * 2 + "s\n");
-                                sb.Append(TranslateCurrent("langMessageRzeczywistyOkresNasluchuRadiowego") + ": " + ((UInt16)(pakiet[40] + pakiet[41] * 256 / 256 * 1000)).ToString() + "ms\n");
+                                sb.Append(TranslateCurrent("langMessageRzeczywistyOkresNasluchuRadiowego") + ": " + ((UInt32)((pakiet[40] + pakiet[41] * 256) / 256.0 * 1000)).ToString() + "ms\n");
                                 // Supply voltage arrives in millivolts. A raw value of 3600
                                 // displays as 3.6V.
                                 sb.Append(TranslateCurrent("langMessageAktualneNapiecieZasilania") + ": " + ((Double)(pakiet[22] + pakiet[23] * 256) / 1000).ToString() + "V\n");

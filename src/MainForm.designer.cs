@@ -1066,9 +1066,9 @@ namespace VelneNor
                                         str.Append((TranslateCurrent("langMessageAktualnyDzienMiesiaca") + ": ").PadRight(tabLength) + paczka[(18 - przesuniecie)].ToString() + "\n");
                                         str.Append((TranslateCurrent("langMessageRozmiarRejestruTNI") + ": ").PadRight(tabLength) + ((paczka[(26 - przesuniecie)] + 256 * paczka[(27 - przesuniecie)])).ToString() + "\n");
                                         str.Append((TranslateCurrent("langMessageLiczbaUaktualnionychKomunikatowTRI") + ": ").PadRight(tabLength) + ((paczka[(36 - przesuniecie)] + 256 * paczka[(37 - przesuniecie)])).ToString() + "\n");
-                                        str.Append((TranslateCurrent("langMessageOkresPoKtorymOdebranoPierwszyKomunikat") + ": ").PadRight(tabLength) + ((ushort)((paczka[(42 - przesuniecie)] + 1.0 * paczka[(43 - przesuniecie)] * 256 / 128 * 1000))).ToString() + "ms\n");
+                                        str.Append((TranslateCurrent("langMessageOkresPoKtorymOdebranoPierwszyKomunikat") + ": ").PadRight(tabLength) + ((uint)((paczka[(42 - przesuniecie)] + 1.0 * paczka[(43 - przesuniecie)] * 256) / 128 * 1000)).ToString() + "ms\n");
 
-                                        str.Append((TranslateCurrent("langMessageRzeczywistyOkresNasluchuRadiowego") + ": ").PadRight(tabLength) + ((ushort)((paczka[(44 - przesuniecie)] + 1.0 * paczka[(45 - przesuniecie)] * 256 / 128 * 1000))).ToString() + "ms\n");
+                                        str.Append((TranslateCurrent("langMessageRzeczywistyOkresNasluchuRadiowego") + ": ").PadRight(tabLength) + ((uint)((paczka[(44 - przesuniecie)] + 1.0 * paczka[(45 - przesuniecie)] * 256) / 128 * 1000)).ToString() + "ms\n");
 
 
                                         str.Append((TranslateCurrent("langMessageAktualneNapiecieZasilania") + ": ").PadRight(tabLength) + ((paczka[(22 - przesuniecie)] + (1.0 * paczka[(23 - przesuniecie)] * 256)) / 1000).ToString() + "V\n");

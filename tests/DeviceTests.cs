@@ -102,6 +102,7 @@ namespace VelneNor.Tests
                 app.Click("btIRAction_Click");
                 Wait(app, () => Panel(app).Contains("Status 12345678:"));
                 Assert.Contains("Register size (TNI):", Panel(app));
+                Assert.Contains("2343ms", Panel(app));
                 Assert.True(Ui.Run(() => app.Get<Panel>("panTekst").Visible));
 
                 Ui.Run(() => app.Get<NumericUpDown>("nudOkresNasluchu").Value = 20);
@@ -222,6 +223,7 @@ namespace VelneNor.Tests
                 app.Click("btPortONOFF_Click");
                 Wait(app, () => Panel(app).Contains("Status 12345678:"));
                 Assert.Contains("Version: 0x05", Panel(app));
+                Assert.Contains("Actual listening period: 1171ms", Panel(app));
                 Ui.Run(() => app.Get<RadioButton>("rbKonfiguracjaParametrowPracy").Checked = true);
                 Wait(app, () => app.Text("richTextBox1").Contains("UKON CONFIG CFG"));
                 Wait(app, () => app.Text("tbTransmissionStatus") == "Transmission OK");
