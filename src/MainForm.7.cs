@@ -119,6 +119,8 @@ namespace VelneNor
         {
             string sc = ";"; //separator
             StringBuilder konfiguracja = new StringBuilder();
+            // Fields 0 and 1 are left empty: ustawKonfiguracjeWGCiagu reads from field 2.
+            konfiguracja.Append(sc + sc);
             konfiguracja.Append((chAktualizacjaParametrowPracy.Checked ? "1" : "0") + sc);
             // decimal.ToString() uses the current culture, so a fractional value could be written
             // with a comma.
@@ -133,6 +135,7 @@ namespace VelneNor
             konfiguracja.Append((chResetB.Checked ? "1" : "0") + sc);
             konfiguracja.Append((chResetKomunikaty.Checked ? "1" : "0") + sc);
             konfiguracja.Append((chResetModuly.Checked ? "1" : "0") + sc);
+            konfiguracja.Append(sc); //zapas
             konfiguracja.Append((chAktualizacjaCzasuIDaty.Checked ? "1" : "0") + sc);
             konfiguracja.Append((chAktualizacjaPojemnosciZrodlaZasilania.Checked ? "1" : "0") + sc);
             konfiguracja.Append(nudPojemnoscZrodlaZasilania.Value.ToString() + sc);

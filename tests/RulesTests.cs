@@ -71,6 +71,26 @@ namespace VelneNor.Tests
         }
 
         [Fact]
+        public void StoredSettingsAreReadBack()
+        {
+            using (var app = new App())
+            {
+                Ui.Run(() =>
+                {
+                    app.Ctl<NumericUpDown>("nudOkresNasluchu").Value = 25;
+                    app.Ctl<CheckBox>("chResetModuly").Checked = true;
+                    app.Ctl<NumericUpDown>("nudPojemnoscZrodlaZasilania").Value = 1234;
+                });
+                app.Click("btZapamietajUstawienia_Click");
+                app.Click("btDomyślneUstawienia_Click");
+                app.Call("wczytajParametryZRejestru");
+                Assert.Equal(25, Ui.Run(() => app.Ctl<NumericUpDown>("nudOkresNasluchu").Value));
+                Assert.True(Ui.Run(() => app.Ctl<CheckBox>("chResetModuly").Checked));
+                Assert.Equal(1234, Ui.Run(() => app.Ctl<NumericUpDown>("nudPojemnoscZrodlaZasilania").Value));
+            }
+        }
+
+        [Fact]
         public void SignatureStringsAndBlocks()
         {
             using (var app = new App())
