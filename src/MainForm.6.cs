@@ -166,6 +166,7 @@ namespace VelneNor
 				 try{
                     OstatnioOtwartyPortIR = (rejestrKonfiguracji.GetValue("LastOpenedPortIR").ToString());
 				 }	catch {}
+                 rejestrKonfiguracji.Close();
 
                  if (OstatnioOtwartyPortIR.Length > 0)
                  {
@@ -260,8 +261,8 @@ namespace VelneNor
                             comPort.Open();
                         }
                         // The port name is stored only after Open succeeds, because an exception
-                        // jumps past it. Any failure leaves portWlaczony false and the button text
-                        // unchanged.
+                        // jumps past it. Any failure closes the port and leaves portWlaczony false
+                        // and the button text unchanged.
                         RegistryKey wpisDoRejestru = Registry.CurrentUser.OpenSubKey(kluczRejestru, true);
                         wpisDoRejestru.SetValue("LastOpenedPort", cboPort.Text.Trim());
                         wpisDoRejestru.Close();
@@ -269,6 +270,7 @@ namespace VelneNor
                     }
                     catch
                     {
+                        comPort.Close();
                         OpenResult = false;
                     }
                     if (OpenResult == true)

@@ -546,7 +546,7 @@ namespace VelneNor
                     comPortIR.PortName = cboPortIR.Text;
                     // The line settings are fixed here rather than taken from the form: 8 data
                     // bits, one stop bit and no parity.
-                    comPortIR.BaudRate = int.Parse("11500");
+                    comPortIR.BaudRate = int.Parse("115200");
                     comPortIR.DataBits = int.Parse("8");
                     comPortIR.StopBits = (StopBits)Enum.Parse(typeof(StopBits), "1");
                     comPortIR.Parity = (Parity)Enum.Parse(typeof(Parity), "0");
@@ -565,9 +565,10 @@ namespace VelneNor
                     }
                     catch (Exception ex)
                     {
-                        // On failure the full exception text is shown, and the port is left marked
-                        // as off.
+                        // On failure the full exception text is shown, and the port is closed and
+                        // left marked as off.
                         MessageBox.Show(ex.ToString());
+                        comPortIR.Close();
                         bPortOk = false;
                     }
                     if (bPortOk)

@@ -42,6 +42,7 @@ namespace VelneNor.Tests
 
                     OpenIr(app);
                     Assert.Equal("Close IR port", app.Text("btPortIROnOff"));
+                    Assert.Equal(115200, app.Get<System.IO.Ports.SerialPort>("comPortIR").BaudRate);
                     Assert.Contains("Serial port opened IR " + Device.Ir, app.Text("richTextBox1"));
                     Ui.Run(() => app.Get<ComboBox>("cboPort").Text = Device.Rf);
                     app.Click("btPortONOFF_Click");
