@@ -496,8 +496,9 @@ namespace VelneNor
                         string[] pole;
                         string e = line.Replace("\"", "");
                         pole = e.Split(";".ToCharArray());//dzielę ciąg wg średników
-                        // There is no check of the field count here. A line with fewer than seven
-                        // fields throws.
+                        // Lines with fewer than seven fields are ignored.
+                        if (pole.Length < 7)
+                            continue;
                         gvSygnatury.Rows.Add("", true, pole[2], TranslateCurrent("langHeatmeter"), "", pole[3].Trim() + "/" + pole[4].Trim() + ", " + pole[5].Trim() + " " + pole[6].Trim(), "", "", "1");
                         //Zliczaj zduplikowane rekordy (dwa takie same numery w liście)
                         dodajDoSlownika(pole[2]);
@@ -546,7 +547,7 @@ namespace VelneNor
                                     if (cell.ColumnIndex == colRodzaj.Index)
                                     {
                                         // The translated type is written as codes 1 to 6. An
-                                        // unknown type writes only a separator.
+                                        // unknown type writes an empty field.
                                         if (cell.Value.ToString().CompareTo(TranslateCurrent("langWatermeter")) == 0)
                                             wiersz += "1";
                                         else if (cell.Value.ToString().CompareTo(TranslateCurrent("langHeatmeter")) == 0)
@@ -560,7 +561,7 @@ namespace VelneNor
                                         else if (cell.Value.ToString().CompareTo(TranslateCurrent("langAllocatorRKR3")) == 0)
                                             wiersz += "6";
                                         else
-                                            wiersz += ";";
+                                            wiersz += "";
                                     }
                                     else
                                         wiersz += cell.Value.ToString();

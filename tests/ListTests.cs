@@ -67,6 +67,7 @@ namespace VelneNor.Tests
                     var g = app.Get<DataGridView>("gvSygnatury");
                     g.Rows.Add("", true, "12345678", "Heat meter", "11", "Street 1", "2026-01-01", "00/10", "1");
                     g.Rows.Add("", false, "10000001", "Allocator RKR3", "", "", "", "", "2");
+                    g.Rows.Add("", true, "20000002", "", "", "Street 2", "", "", "3");
                 });
                 var before = app.Rows().Select(r => string.Join("|", r.Skip(1))).ToArray();
                 Ui.FileAnswer = path;
@@ -91,9 +92,10 @@ namespace VelneNor.Tests
                 });
                 app.Click("btAddRecord_Click");
                 Assert.Equal("3", app.Rows()[2][8]);
-                Ui.Run(() => g.Rows.RemoveAt(2));
+                Ui.Run(() => g[3, 2].Value = null);
 
                 app.Click("utwórzRKR1RKR2IRKR3DlaWszystkichRKPToolStripMenuItem_Click");
+                Ui.Run(() => g.Rows.RemoveAt(2));
                 Assert.Equal(new[] { "Allocator RKP", "Water meter", "Allocator RKR1", "Allocator RKR2", "Allocator RKR3" }, app.Rows().Select(r => r[3]));
                 Assert.All(app.Rows().Skip(2), r => Assert.Equal("10000001|Flat 1", r[2] + "|" + r[5]));
                 Assert.True(Ui.WaitFor(() => g[0, 4].Value as string == "5"));
