@@ -244,8 +244,9 @@ namespace VelneNor
                             bool changeBlock = false;
 
                             // On a block change, the signatures gathered so far are sent with
-                            // block number BLOCK - 1, low byte first. If the first selected row is
-                            // not in block 1, this sends a packet with count 00 and no signatures.
+                            // their own block number, oldBlock, low byte first. If the first
+                            // selected row is not in block 1, this sends a packet with count 00
+                            // and no signatures.
                             if (BLOCK != oldBlock)
                             {
                                 changeBlock = true;
@@ -254,12 +255,12 @@ namespace VelneNor
                                     // The count is written as two decimal digits and then read as
                                     // hex. This is correct only because the count never goes above
                                     // 8.
-                                    ciagSygnatur = "4D" + signaturesNo.ToString("D2") + "03" + ByteToHexWithoutSpace(new byte[2] { (byte)((BLOCK - 1) & 0xff), (byte)((BLOCK - 1) >> 8) }) + ciagSygnatur;
+                                    ciagSygnatur = "4D" + signaturesNo.ToString("D2") + "03" + ByteToHexWithoutSpace(new byte[2] { (byte)(oldBlock & 0xff), (byte)(oldBlock >> 8) }) + ciagSygnatur;
                                     firstBlock = false;
                                 }
                                 else
                                 {
-                                    ciagSygnatur = "4D" + signaturesNo.ToString("D2") + "00" + ByteToHexWithoutSpace(new byte[2] { (byte)((BLOCK - 1) & 0xff), (byte)((BLOCK - 1) >> 8) }) + ciagSygnatur;
+                                    ciagSygnatur = "4D" + signaturesNo.ToString("D2") + "00" + ByteToHexWithoutSpace(new byte[2] { (byte)(oldBlock & 0xff), (byte)(oldBlock >> 8) }) + ciagSygnatur;
                                 }
                                 KomunikatyKonfiguracyjne.Add(pakiet(ciagSygnatur));
                                 ciagSygnatur = "";

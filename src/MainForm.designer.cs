@@ -196,6 +196,9 @@ namespace VelneNor
 
                                             if (iloscACKpoKonfigurowaniuSygnatur == komunikatowDoWyslania)
                                             {
+                                                // The message box and the grid belong to the UI thread.
+                                                BeginInvoke(new MethodInvoker(() =>
+                                                {
                                                 System.Windows.Forms.MessageBox.Show(TranslateCurrent("langSignaturesSendSucecss"));
 
 
@@ -209,6 +212,7 @@ namespace VelneNor
                                                         gvSygnatury[colDataCzas.Index, i].Value = dt.ToString();
                                                     }
                                                 }
+                                                }));
                                             }
 
                                         }

@@ -184,8 +184,13 @@ namespace VelneNor.Tests
                     for (int i = 0; i < 8; i++)
                         g.Rows.Add("", true, (20000000 + i).ToString(), "Heat meter", "", "", "", "", "");
                 });
-                app.Click("btWyslijDoMikroKON_Click");
-                Wait(app, () => app.Messages.Contains("Signatures sent successfully"));
+                Control.CheckForIllegalCrossThreadCalls = true;
+                try
+                {
+                    app.Click("btWyslijDoMikroKON_Click");
+                    Wait(app, () => app.Messages.Contains("Signatures sent successfully"));
+                }
+                finally { Control.CheckForIllegalCrossThreadCalls = false; }
                 Wait(app, () => app.Rows()[0][4] == "12345678");
                 var rows = app.Rows();
                 Assert.Equal("", rows[1][4]);

@@ -102,23 +102,25 @@ namespace VelneNor.Tests
                 {
                     g.Rows.Add("", false, "99999999", "Water meter", "", "", "", "", "7");
                     for (int i = 0; i < 166; i++)
-                        g.Rows.Add("", true, (10000000 + i).ToString(), "Water meter", "", "", "", "", "");
+                        g.Rows.Add("", true, (10000000 + i).ToString(), "Heat meter", "", "", "", "", "");
                 });
                 app.Call("przypiszAutomatycznieBloki");
                 var blocks = app.Rows().Select(r => r[8]).ToArray();
                 Assert.Equal("7", blocks[0]);
-                Assert.All(blocks.Skip(1).Take(164), b => Assert.Equal("1", b));
-                Assert.Equal(new[] { "2", "2" }, blocks.Skip(165));
+                Assert.All(blocks.Skip(1).Take(82), b => Assert.Equal("1", b));
+                Assert.All(blocks.Skip(83).Take(82), b => Assert.Equal("2", b));
+                Assert.Equal(new[] { "3", "3" }, blocks.Skip(165));
 
                 Ui.Run(() =>
                 {
                     g.Rows.Clear();
-                    for (int i = 0; i < 302; i++)
+                    for (int i = 0; i < 602; i++)
                         g.Rows.Add("", true, (10000000 + i).ToString(), "Allocator RKR1", "", "", "", "", "");
                 });
                 app.Call("przypiszAutomatycznieBloki");
                 blocks = app.Rows().Select(r => r[8]).ToArray();
-                Assert.Equal(new[] { "1", "2", "2" }, blocks.Skip(299).ToArray());
+                Assert.Equal(new[] { "1", "2", "2" }, blocks.Skip(299).Take(3).ToArray());
+                Assert.Equal(new[] { "2", "3", "3" }, blocks.Skip(599).ToArray());
             }
         }
 
