@@ -22,6 +22,7 @@ namespace VelneNor
         {
             ArrayList lista1 = new ArrayList();
             ArrayList lista2 = new ArrayList();
+            ArrayList linieWpisow = new ArrayList();
             int lineCount = 0;
             bool d1 = false, d2 = false;
             // When both files exist, the copy under Resources wins, because d1 is tested first.
@@ -73,6 +74,7 @@ namespace VelneNor
                                 slowa = slowa.Remove(slowa.IndexOf(";"), (slowa.Length - slowa.IndexOf(";")));
 
                                 lista1.Add(slowa);
+                                linieWpisow.Add(lineCount);
                                 slowa = "";
                             }
                         }
@@ -100,7 +102,7 @@ namespace VelneNor
                         // added. It is only listed in the warning shown after loading.
                         if (appearencesOfChar != liczbaJezykow*2)
                         {
-                            lista2.Add(kluczSlownika + " at line " + lineCount.ToString());
+                            lista2.Add(kluczSlownika + " at line " + linieWpisow[i].ToString());
                         }
                         // An odd quote count is rounded down, so an unpaired trailing quote yields
                         // no value.

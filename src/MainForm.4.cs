@@ -597,10 +597,9 @@ namespace VelneNor
         /// <returns></returns>
         public string PodajCzas(int sekundy)
         {
-            // TimeSpan.Hours wraps at 24, so whole days are dropped. For example, 90061 seconds
-            // shows as "01:01:01".
+            // Whole days count as hours, so 90061 seconds shows as "25:01:01".
             TimeSpan ts = TimeSpan.FromSeconds(sekundy);
-            return string.Format("{0:D2}:{1:D2}:{2:D2}", ts.Hours, ts.Minutes, ts.Seconds);
+            return string.Format("{0:D2}:{1:D2}:{2:D2}", (int)ts.TotalHours, ts.Minutes, ts.Seconds);
         }
 
         /// <summary>

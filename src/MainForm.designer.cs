@@ -915,9 +915,11 @@ namespace VelneNor
                                                 {
                                                     gridCommStatus.Append(TranslateCurrent("langAllocatorRKR3") + "|");
                                                 }
+                                                else
+                                                    gridCommStatus.Append("unknown device|");
                                             }
                                             else
-                                                gridCommStatus.Append("unknown device");
+                                                gridCommStatus.Append("unknown device|");
 
 
                                             gridCommStatus.Append(paczka[7].ToString("D2") + "|" + paczka[6].ToString("D2"));
@@ -930,7 +932,7 @@ namespace VelneNor
                                             else if (paczka[15] == 0x04)
                                                 gridCommStatus.Append(TranslateCurrent("langHeatmeter") + "|");
                                             else
-                                                gridCommStatus.Append("unknown device");//plaintext bez dodatkowych informacji
+                                                gridCommStatus.Append("unknown device|");//plaintext bez dodatkowych informacji
 
                                             gridCommStatus.Append(paczka[7].ToString("D2") + "|" + paczka[6].ToString("D2"));
                                         }

@@ -210,6 +210,7 @@ namespace VelneNor.Tests
                 Assert.Equal("00/31", app.Rows()[0][7]);
                 Wait(app, () => app.Text("richTextBox1").Contains("END OF TRANSMISSION"));
 
+                Ui.Run(() => app.Get<CheckBox>("chAktualizacjaParametrowEthernet_FE").Checked = true);
                 app.Click("button3_Click");
                 Wait(app, () => app.Text("richTextBox1").Split('\n').Count(l => l.Contains("<== UKON ACK1")) == 2);
                 Assert.Contains("==> UKON CONFIG CFG 07 4C 02 02", app.Text("richTextBox1"));

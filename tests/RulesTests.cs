@@ -132,7 +132,7 @@ namespace VelneNor.Tests
                 Assert.Equal(new DateTime(2024, 2, 14).ToShortDateString(), app.Call("PodajDate", 24 * 512 + 45));
                 Assert.Equal("02-14", app.Call("PodajDate", 45));
                 Assert.Equal("-", app.Call("PodajDate", 0));
-                Assert.Equal("01:01:01", app.Call("PodajCzas", 90061));
+                Assert.Equal("25:01:01", app.Call("PodajCzas", 90061));
                 Assert.Equal("A2,A0", app.Call("SlowoStatusowe", (ushort)0x0005));
                 Assert.Equal("E14,D12", app.Call("SlowoStatusowe", (ushort)0x5000));
                 Assert.Equal("OK", app.Call("SlowoStatusowe", (ushort)0));
