@@ -63,18 +63,4 @@ namespace VelneNor
             this.Close();
         }
     }
-
-    static class Program
-    {
-        /// <summary>
-        /// Punkt wejścia dla aplikacji.
-        /// </summary>
-        [STAThread]
-        static void Main()
-        {
-            Application.EnableVisualStyles();
-            Application.SetCompatibleTextRenderingDefault(false);
-            Application.Run(new MainForm());
-        }
-    }
 }
