@@ -407,7 +407,7 @@ namespace VelneNor
 
         private System.Windows.Forms.Panel panel1;
         private System.Windows.Forms.PictureBox pictureBox1;
-        private System.Windows.Forms.RichTextBox richTextBox1;
+        private System.Windows.Forms.RichTextBox rtbLog;
         private System.Windows.Forms.GroupBox grDataRozpoczeciaPracy;
         private System.Windows.Forms.GroupBox grParametryNasluchu;
         private System.Windows.Forms.Panel panel11;
@@ -604,7 +604,7 @@ namespace VelneNor
         private System.Windows.Forms.TextBox tbPoint;
         private System.Windows.Forms.Label labPoint;
         private System.Windows.Forms.CheckBox chWyswietlajWszystko;
-        private System.Windows.Forms.Button button1;
+        private System.Windows.Forms.Button btWyczyscLog;
         private System.Windows.Forms.Timer timerAutoryzacja;
 
         private System.Windows.Forms.CheckBox chAktualizacjaEthernetAdresy_FF;
@@ -651,7 +651,7 @@ namespace VelneNor
         private System.Windows.Forms.Button btWczytajStatusKomunikatow;
         private System.Windows.Forms.RadioButton rbOdczytKomunikatow;
         private System.Windows.Forms.Button btGenerujRekordy;
-        private System.Windows.Forms.Button button2;
+        private System.Windows.Forms.Button btKonfiguracjaSprzetowa;
         private System.Windows.Forms.GroupBox grKonfiguracjaSprzetowa;
         private System.Windows.Forms.RadioButton rbKonfiguracjaZSerialem;
         private System.Windows.Forms.RadioButton rbKonfiguracjaZEthernetem;
@@ -673,8 +673,8 @@ namespace VelneNor
         private System.Windows.Forms.Label labTrybPracy;
         private System.Windows.Forms.Timer timerDev;
         private System.Windows.Forms.GroupBox panSerial;
-        private System.Windows.Forms.Button button3;
-        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Button btZamknijPanSerial;
+        private System.Windows.Forms.Label labPortRF;
         private System.Windows.Forms.Label labNewSerialNo;
         private System.Windows.Forms.MaskedTextBox mtbMacAddress;
         private System.Windows.Forms.MaskedTextBox mtbNewSerial;

@@ -18,7 +18,7 @@ namespace VelneNor
             this.timerPrzerwanie = new System.Windows.Forms.Timer(this.components);
             this.panel1 = new System.Windows.Forms.Panel();
             this.pictureBox1 = new System.Windows.Forms.PictureBox();
-            this.richTextBox1 = new System.Windows.Forms.RichTextBox();
+            this.rtbLog = new System.Windows.Forms.RichTextBox();
             this.grDataRozpoczeciaPracy = new System.Windows.Forms.GroupBox();
             this.grParametryNasluchu = new System.Windows.Forms.GroupBox();
             this.panel11 = new System.Windows.Forms.Panel();
@@ -211,7 +211,7 @@ namespace VelneNor
             this.tbPoint = new System.Windows.Forms.TextBox();
             this.labPoint = new System.Windows.Forms.Label();
             this.chWyswietlajWszystko = new System.Windows.Forms.CheckBox();
-            this.button1 = new System.Windows.Forms.Button();
+            this.btWyczyscLog = new System.Windows.Forms.Button();
             this.timerAutoryzacja = new System.Windows.Forms.Timer(this.components);
             this.chAktualizacjaEthernetAdresy_FF = new System.Windows.Forms.CheckBox();
             this.chDHCP = new System.Windows.Forms.CheckBox();
@@ -257,7 +257,7 @@ namespace VelneNor
             this.btWczytajStatusKomunikatow = new System.Windows.Forms.Button();
             this.rbOdczytKomunikatow = new System.Windows.Forms.RadioButton();
             this.btGenerujRekordy = new System.Windows.Forms.Button();
-            this.button2 = new System.Windows.Forms.Button();
+            this.btKonfiguracjaSprzetowa = new System.Windows.Forms.Button();
             this.grKonfiguracjaSprzetowa = new System.Windows.Forms.GroupBox();
             this.rbKonfiguracjaZSerialem = new System.Windows.Forms.RadioButton();
             this.rbKonfiguracjaZEthernetem = new System.Windows.Forms.RadioButton();
@@ -279,8 +279,8 @@ namespace VelneNor
             this.labTrybPracy = new System.Windows.Forms.Label();
             this.timerDev = new System.Windows.Forms.Timer(this.components);
             this.panSerial = new System.Windows.Forms.GroupBox();
-            this.button3 = new System.Windows.Forms.Button();
-            this.label1 = new System.Windows.Forms.Label();
+            this.btZamknijPanSerial = new System.Windows.Forms.Button();
+            this.labPortRF = new System.Windows.Forms.Label();
             this.labNewSerialNo = new System.Windows.Forms.Label();
             this.mtbMacAddress = new System.Windows.Forms.MaskedTextBox();
             this.mtbNewSerial = new System.Windows.Forms.MaskedTextBox();
@@ -387,7 +387,7 @@ namespace VelneNor
             this.grOpcje.Controls.Add(this.panelDev);
             this.grOpcje.Controls.Add(this.grKonfiguracjaSprzetowa);
             this.grOpcje.Controls.Add(this.panSerial);
-            this.grOpcje.Controls.Add(this.button1);
+            this.grOpcje.Controls.Add(this.btWyczyscLog);
             this.grOpcje.Controls.Add(this.chWyswietlajWszystko);
             this.grOpcje.Controls.Add(this.panStatusTransmisji);
             this.grOpcje.Controls.Add(this.chUstawWgOdczytanej);
@@ -397,7 +397,7 @@ namespace VelneNor
             this.grOpcje.Controls.Add(this.groupBox1);
             this.grOpcje.Controls.Add(this.btPortONOFF);
             this.grOpcje.Controls.Add(this.cboPort);
-            this.grOpcje.Controls.Add(this.label1);
+            this.grOpcje.Controls.Add(this.labPortRF);
             this.grOpcje.Controls.Add(this.panel1);
             this.grOpcje.Location = new System.Drawing.Point(5, 5);
             this.grOpcje.Name = "grOpcje";
@@ -415,15 +415,15 @@ namespace VelneNor
             this.tabControl1.SelectedIndex = 0;
             this.tabControl1.TabIndex = 1;
             // 
-            // richTextBox1
+            // rtbLog
             // 
-            this.richTextBox1.Location = new System.Drawing.Point(363, 590);
-            this.richTextBox1.Name = "richTextBox1";
-            this.richTextBox1.Size = new System.Drawing.Size(810, 180);
-            this.richTextBox1.Text = "";
-            this.richTextBox1.Font = new System.Drawing.Font("Courier New", 8.25F);
-            this.richTextBox1.TabIndex = 2;
-            this.richTextBox1.TextChanged += new System.EventHandler(this.richTextBox1_TextChanged);
+            this.rtbLog.Location = new System.Drawing.Point(363, 590);
+            this.rtbLog.Name = "rtbLog";
+            this.rtbLog.Size = new System.Drawing.Size(810, 180);
+            this.rtbLog.Text = "";
+            this.rtbLog.Font = new System.Drawing.Font("Courier New", 8.25F);
+            this.rtbLog.TabIndex = 2;
+            this.rtbLog.TextChanged += new System.EventHandler(this.rtbLog_TextChanged);
             // 
             // panTekst
             // 
@@ -492,14 +492,14 @@ namespace VelneNor
             this.picFlaga.TabIndex = 9;
             this.picFlaga.Click += new System.EventHandler(this.picFlaga_Click);
             // 
-            // label1
+            // labPortRF
             // 
-            this.label1.Location = new System.Drawing.Point(10, 72);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(60, 18);
-            this.label1.Text = "RF port:";
-            this.label1.TabIndex = 10;
-            this.label1.Click += new System.EventHandler(this.label1_Click);
+            this.labPortRF.Location = new System.Drawing.Point(10, 72);
+            this.labPortRF.Name = "labPortRF";
+            this.labPortRF.Size = new System.Drawing.Size(60, 18);
+            this.labPortRF.Text = "RF port:";
+            this.labPortRF.TabIndex = 10;
+            this.labPortRF.Click += new System.EventHandler(this.labPortRF_Click);
             // 
             // cboPort
             // 
@@ -693,19 +693,19 @@ namespace VelneNor
             this.chWyswietlajWszystko.TabIndex = 30;
             this.chWyswietlajWszystko.CheckedChanged += new System.EventHandler(this.chWyswietlajWszystko_CheckedChanged);
             // 
-            // button1
+            // btWyczyscLog
             // 
-            this.button1.Location = new System.Drawing.Point(220, 394);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(120, 25);
-            this.button1.Text = "Clear log";
-            this.button1.UseVisualStyleBackColor = true;
-            this.button1.TabIndex = 31;
-            this.button1.Click += new System.EventHandler(this.button1_Click);
+            this.btWyczyscLog.Location = new System.Drawing.Point(220, 394);
+            this.btWyczyscLog.Name = "btWyczyscLog";
+            this.btWyczyscLog.Size = new System.Drawing.Size(120, 25);
+            this.btWyczyscLog.Text = "Clear log";
+            this.btWyczyscLog.UseVisualStyleBackColor = true;
+            this.btWyczyscLog.TabIndex = 31;
+            this.btWyczyscLog.Click += new System.EventHandler(this.btWyczyscLog_Click);
             // 
             // panSerial
             // 
-            this.panSerial.Controls.Add(this.button3);
+            this.panSerial.Controls.Add(this.btZamknijPanSerial);
             this.panSerial.Controls.Add(this.labpoprawnumery);
             this.panSerial.Controls.Add(this.mtbMacAddress);
             this.panSerial.Controls.Add(this.mtbNewSerial);
@@ -753,15 +753,15 @@ namespace VelneNor
             this.labpoprawnumery.Visible = false;
             this.labpoprawnumery.TabIndex = 36;
             // 
-            // button3
+            // btZamknijPanSerial
             // 
-            this.button3.Location = new System.Drawing.Point(230, 100);
-            this.button3.Name = "button3";
-            this.button3.Size = new System.Drawing.Size(90, 28);
-            this.button3.Text = "Close";
-            this.button3.UseVisualStyleBackColor = true;
-            this.button3.TabIndex = 37;
-            this.button3.Click += new System.EventHandler(this.button3_Click_1);
+            this.btZamknijPanSerial.Location = new System.Drawing.Point(230, 100);
+            this.btZamknijPanSerial.Name = "btZamknijPanSerial";
+            this.btZamknijPanSerial.Size = new System.Drawing.Size(90, 28);
+            this.btZamknijPanSerial.Text = "Close";
+            this.btZamknijPanSerial.UseVisualStyleBackColor = true;
+            this.btZamknijPanSerial.TabIndex = 37;
+            this.btZamknijPanSerial.Click += new System.EventHandler(this.btZamknijPanSerial_Click);
             // 
             // grKonfiguracjaSprzetowa
             // 
@@ -830,7 +830,7 @@ namespace VelneNor
             // 
             // panelDev
             // 
-            this.panelDev.Controls.Add(this.button2);
+            this.panelDev.Controls.Add(this.btKonfiguracjaSprzetowa);
             this.panelDev.Controls.Add(this.labMacSerial);
             this.panelDev.Controls.Add(this.labTrybPracy);
             this.panelDev.Location = new System.Drawing.Point(10, 724);
@@ -855,15 +855,15 @@ namespace VelneNor
             this.labMacSerial.Text = "-";
             this.labMacSerial.TabIndex = 46;
             // 
-            // button2
+            // btKonfiguracjaSprzetowa
             // 
-            this.button2.Location = new System.Drawing.Point(235, 5);
-            this.button2.Name = "button2";
-            this.button2.Size = new System.Drawing.Size(90, 26);
-            this.button2.Text = "Hardware";
-            this.button2.UseVisualStyleBackColor = true;
-            this.button2.TabIndex = 47;
-            this.button2.Click += new System.EventHandler(this.button2_Click);
+            this.btKonfiguracjaSprzetowa.Location = new System.Drawing.Point(235, 5);
+            this.btKonfiguracjaSprzetowa.Name = "btKonfiguracjaSprzetowa";
+            this.btKonfiguracjaSprzetowa.Size = new System.Drawing.Size(90, 26);
+            this.btKonfiguracjaSprzetowa.Text = "Hardware";
+            this.btKonfiguracjaSprzetowa.UseVisualStyleBackColor = true;
+            this.btKonfiguracjaSprzetowa.TabIndex = 47;
+            this.btKonfiguracjaSprzetowa.Click += new System.EventHandler(this.btKonfiguracjaSprzetowa_Click);
             // 
             // tabPage1
             // 
@@ -1900,7 +1900,7 @@ namespace VelneNor
             this.btKasujKomunikaty.Size = new System.Drawing.Size(250, 32);
             this.btKasujKomunikaty.UseVisualStyleBackColor = true;
             this.btKasujKomunikaty.TabIndex = 146;
-            this.btKasujKomunikaty.Click += new System.EventHandler(this.button3_Click);
+            this.btKasujKomunikaty.Click += new System.EventHandler(this.btKasujKomunikaty_Click);
             // 
             // grParametryNasluchuEthernet
             // 
@@ -3224,7 +3224,7 @@ namespace VelneNor
             this.Controls.Add(this.splitter1);
             this.Controls.Add(this.btSzukaj);
             this.Controls.Add(this.panTekst);
-            this.Controls.Add(this.richTextBox1);
+            this.Controls.Add(this.rtbLog);
             this.Controls.Add(this.tabControl1);
             this.Controls.Add(this.grOpcje);
             this.Name = "MainForm";

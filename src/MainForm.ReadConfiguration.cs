@@ -436,7 +436,7 @@ namespace VelneNor
             btSzukaj.Visible = true;
 		}
 
-		private void button3_Click_1(object sender, System.EventArgs e)
+		private void btZamknijPanSerial_Click(object sender, System.EventArgs e)
 		{
 			aktualizujSerialiMac=false;
 			panSerial.Visible=false;
@@ -511,7 +511,7 @@ namespace VelneNor
 			if(tbTransmissionStatus.Text.IndexOf("5512")>-1&&!pokazanoTextBox)
 			{
 				tabControl1.Height -= 160;
-				richTextBox1.Visible=true;
+				rtbLog.Visible=true;
 				pokazanoTextBox=true;
 			}
 		}

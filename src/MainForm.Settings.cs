@@ -372,7 +372,7 @@ namespace VelneNor
             // Runs whether or not the language changed.
             odswiezIloscSygnatur();
         }
-        private void label1_Click(object sender, EventArgs e)
+        private void labPortRF_Click(object sender, EventArgs e)
         {
             wczytajPorty();
         }
@@ -381,14 +381,14 @@ namespace VelneNor
             _wyswietlajWszystko = chWyswietlajWszystko.Checked;
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void btWyczyscLog_Click(object sender, EventArgs e)
         {
-            richTextBox1.Clear();
+            rtbLog.Clear();
         }
 
-        private void richTextBox1_TextChanged(object sender, EventArgs e)
+        private void rtbLog_TextChanged(object sender, EventArgs e)
         {
-            richTextBox1.ScrollToCaret();
+            rtbLog.ScrollToCaret();
         }
 
         /// <summary>
@@ -573,7 +573,7 @@ namespace VelneNor
                     }
                     if (bPortOk)
                     {
-                        richTextBox1.AppendText(System.DateTime.Now.ToLongTimeString() + "  " + TranslateCurrent("langMessageOtwartoPortSzeregowy") +" IR "+ comPortIR.PortName + "\n");
+                        rtbLog.AppendText(System.DateTime.Now.ToLongTimeString() + "  " + TranslateCurrent("langMessageOtwartoPortSzeregowy") +" IR "+ comPortIR.PortName + "\n");
                         tbTransmissionStatus.Text = TranslateCurrent("langMessageOtwartoPortSzeregowy") + " IR " + comPortIR.PortName;
                         portIRWlaczony = true;
                         btPortIROnOff.Text = TranslateCurrent("langIRButtonPortOFF");
@@ -586,7 +586,7 @@ namespace VelneNor
                     comPortIR.Close();
                     portIRWlaczony = false;
                     btPortIROnOff.Text = TranslateCurrent("langIRButtonPortON");
-                    richTextBox1.AppendText(System.DateTime.Now.ToLongTimeString() + "  " + TranslateCurrent("langMessageZamkniętoPortSzeregowy") + " IR " + comPortIR.PortName + "\n");
+                    rtbLog.AppendText(System.DateTime.Now.ToLongTimeString() + "  " + TranslateCurrent("langMessageZamkniętoPortSzeregowy") + " IR " + comPortIR.PortName + "\n");
                     tbTransmissionStatus.Text = TranslateCurrent("langMessageZamkniętoPortSzeregowy") + " IR " + comPortIR.PortName;
                 }
             }

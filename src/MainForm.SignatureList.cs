@@ -122,7 +122,7 @@ namespace VelneNor
         private void timerKonfiguracja_Tick(object sender, EventArgs e)
         {
             timerKonfiguracja.Enabled = false;
-            richTextBox1.BackColor = Color.White;
+            rtbLog.BackColor = Color.White;
             panLED.BackColor = Color.Silver;
         }
         //Timer do wyłączania właczonego trybu autoryzacji IR
@@ -157,7 +157,7 @@ namespace VelneNor
         /*Wczytuje sygnatury z MikroKON*/
         private void btWczytajSygnaturyZMikrokon_Click(object sender, EventArgs e)
         {
-            richTextBox1.Clear();
+            rtbLog.Clear();
             bool cancel = false;
             // Yes clears the grid first, No keeps the existing rows and lets read signatures be
             // added to them, and Cancel stops.
@@ -219,7 +219,7 @@ namespace VelneNor
                 wybor = MessageBox.Show(TranslateCurrent("langSignaturesWillBeOverwrited"), TranslateCurrent("langWarning"), MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                 if (wybor == DialogResult.Yes)
                 {
-                    richTextBox1.Clear();
+                    rtbLog.Clear();
                     rbKonfiguracjaModulow.Checked = true;
                     // Signatures are packed into packets of at most eight. A new packet also
                     // starts whenever the block number changes between selected rows. The first

@@ -101,7 +101,7 @@ namespace VelneNor
             } 
             if (UkryjStatusWindow == true)
             {
-                richTextBox1.Visible = false;
+                rtbLog.Visible = false;
                 tabControl1.Height += 158;
             }
 
@@ -275,7 +275,7 @@ namespace VelneNor
                     }
                     if (OpenResult == true)
                     {
-                        richTextBox1.AppendText(DateTime.Now.ToLongTimeString() + "  " + TranslateCurrent("langMessageOtwartoPortSzeregowy") + " " + comPort.PortName + "\n");
+                        rtbLog.AppendText(DateTime.Now.ToLongTimeString() + "  " + TranslateCurrent("langMessageOtwartoPortSzeregowy") + " " + comPort.PortName + "\n");
                         portWlaczony = true;
                         btPortONOFF.Text = TranslateCurrent("langButtonPortOFF");
                     }
@@ -285,7 +285,7 @@ namespace VelneNor
                     comPort.Close();
                     portWlaczony = false;
                     btPortONOFF.Text = TranslateCurrent("langButtonPortON");
-                    richTextBox1.AppendText(DateTime.Now.ToLongTimeString() + "  " + TranslateCurrent("langMessageZamkniętoPortSzeregowy") + " " + comPort.PortName + "\n");
+                    rtbLog.AppendText(DateTime.Now.ToLongTimeString() + "  " + TranslateCurrent("langMessageZamkniętoPortSzeregowy") + " " + comPort.PortName + "\n");
                 }
             }
         }
@@ -361,22 +361,22 @@ namespace VelneNor
                 // else is blue.
                 if (komunikatUKON.IndexOf("==>") > -1)
                 {
-                    richTextBox1.SelectionColor = Color.Red;
+                    rtbLog.SelectionColor = Color.Red;
                 }
                 else if (komunikatUKON.IndexOf("<==") > -1)
                 {
-                    richTextBox1.SelectionColor = Color.Green;
+                    rtbLog.SelectionColor = Color.Green;
                 }
                 else
                 {
-                    richTextBox1.SelectionColor = Color.Blue;
+                    rtbLog.SelectionColor = Color.Blue;
                 }
 
                 // STATUS and CONFIG replies go to the large text panel instead of the log window.
                 // The panel is placed at fixed coordinates on the form.
                 if (komunikatUKON.Substring(0, 12).CompareTo("|||STATUS|||") == 0 || komunikatUKON.Substring(0, 12).CompareTo("|||CONFIG|||") == 0)
                 { 
-                    richTextBox1.SelectionColor = Color.Black;
+                    rtbLog.SelectionColor = Color.Black;
                     rtbDuzyWyswietlacz.Clear();
                     rtbDuzyWyswietlacz.AppendText(komunikatUKON.Substring(12, komunikatUKON.Length - 12));
                     panTekst.Visible = true;
@@ -394,15 +394,15 @@ namespace VelneNor
                 }
                 else
                 {
-                    richTextBox1.AppendText(komunikatUKON.Substring(0, 12));
-                    richTextBox1.SelectionColor = Color.Black;
-                    richTextBox1.AppendText(komunikatUKON.Substring(12, komunikatUKON.Length - 12));
+                    rtbLog.AppendText(komunikatUKON.Substring(0, 12));
+                    rtbLog.SelectionColor = Color.Black;
+                    rtbLog.AppendText(komunikatUKON.Substring(12, komunikatUKON.Length - 12));
                 }
 
                 // ACK2 always counts as success and starts timerKonfiguracja.
                 if (komunikatUKON.IndexOf("UKON ACK2") > -1)
                 {
-                    richTextBox1.BackColor = Color.LimeGreen;
+                    rtbLog.BackColor = Color.LimeGreen;
                     panLED.BackColor = Color.LimeGreen;
                     tbTransmissionStatus.Text = transmission_OK;
                     timerKonfiguracja.Start();
@@ -414,7 +414,7 @@ namespace VelneNor
                 {
                     if (komunikatUKON.IndexOf("UKON ACK1") > -1)
                     {
-                        richTextBox1.BackColor = Color.LimeGreen;
+                        rtbLog.BackColor = Color.LimeGreen;
                         panLED.BackColor = Color.LimeGreen;
                         tbTransmissionStatus.Text = transmission_OK;
                         timerKonfiguracja.Start();
@@ -430,7 +430,7 @@ namespace VelneNor
                     {
                         if (licznikOdczytanychSygnatur == 0)
                         {
-                            richTextBox1.BackColor = Color.LimeGreen;
+                            rtbLog.BackColor = Color.LimeGreen;
                             panLED.BackColor = Color.LimeGreen;
                             tbTransmissionStatus.Text = transmission_no_records;
                         }
@@ -438,7 +438,7 @@ namespace VelneNor
                         {
                             if (odczytanoKompletSygnatur == true)
                             {
-                                richTextBox1.BackColor = Color.LimeGreen;
+                                rtbLog.BackColor = Color.LimeGreen;
                                 panLED.BackColor = Color.LimeGreen;
                                 tbTransmissionStatus.Text = transmission_OK;
                             }
@@ -450,14 +450,14 @@ namespace VelneNor
                         {
                             if (licznikOdczytanychKomunikatow == 0)
                             {
-                                richTextBox1.BackColor = Color.LimeGreen;
+                                rtbLog.BackColor = Color.LimeGreen;
                                 panLED.BackColor = Color.LimeGreen;
                                 tbTransmissionStatus.Text = transmission_no_records;
                             }
                         }
                         else
                         {
-                            richTextBox1.BackColor = Color.Red;
+                            rtbLog.BackColor = Color.Red;
                             panLED.BackColor = Color.Red;
                             tbTransmissionStatus.Text = transmission_Error;
                         }
@@ -468,7 +468,7 @@ namespace VelneNor
                 // green status set above.
                 if (komunikatUKON.IndexOf("ERR") > -1)
                 {
-                    richTextBox1.BackColor = Color.Red;
+                    rtbLog.BackColor = Color.Red;
                     panLED.BackColor = Color.Red;
                     tbTransmissionStatus.Text = transmission_Error;
                 }
@@ -481,7 +481,7 @@ namespace VelneNor
             }
             else if (komunikatUKON.Length > 0)
             {
-                richTextBox1.AppendText(komunikatUKON);
+                rtbLog.AppendText(komunikatUKON);
             }
 
 

@@ -21,7 +21,7 @@ namespace VelneNor.Tests
         /// <summary>Waits for the condition; a failure shows the log and the grid.</summary>
         static void Wait(App app, Func<bool> condition, [System.Runtime.CompilerServices.CallerLineNumber] int line = 0)
         {
-            Assert.True(Ui.WaitFor(condition), "line " + line + ":\n" + app.Text("richTextBox1") + "\n" + string.Join("\n", app.Rows().Select(r => string.Join("|", r))));
+            Assert.True(Ui.WaitFor(condition), "line " + line + ":\n" + app.Text("rtbLog") + "\n" + string.Join("\n", app.Rows().Select(r => string.Join("|", r))));
         }
 
         [Fact]
@@ -43,7 +43,7 @@ namespace VelneNor.Tests
                     OpenIr(app);
                     Assert.Equal("Close IR port", app.Text("btPortIROnOff"));
                     Assert.Equal(115200, app.Get<System.IO.Ports.SerialPort>("comPortIR").BaudRate);
-                    Assert.Contains("Serial port opened IR " + Device.Ir, app.Text("richTextBox1"));
+                    Assert.Contains("Serial port opened IR " + Device.Ir, app.Text("rtbLog"));
                     Ui.Run(() => app.Get<ComboBox>("cboPort").Text = Device.Rf);
                     app.Click("btPortONOFF_Click");
                     Assert.Equal("Close RF port", app.Text("btPortONOFF"));
@@ -51,7 +51,7 @@ namespace VelneNor.Tests
                     app.Click("btPortONOFF_Click");
                     Assert.Equal("Open IR port", app.Text("btPortIROnOff"));
                     Assert.Equal("Open RF port", app.Text("btPortONOFF"));
-                    Assert.Contains("Serial port closed IR " + Device.Ir, app.Text("richTextBox1"));
+                    Assert.Contains("Serial port closed IR " + Device.Ir, app.Text("rtbLog"));
                     Assert.Equal(Device.Ir, Registry.CurrentUser.OpenSubKey(App.TestKey).GetValue("LastOpenedPortIR"));
                 }
                 var key = Registry.CurrentUser.CreateSubKey(App.TestKey + " restore");
@@ -84,11 +84,11 @@ namespace VelneNor.Tests
                 bad[bad.Length - 1] ^= 0xFF;
                 device.RawEnd.Write(bad, 0, bad.Length);
                 device.RawEnd.Flush();
-                Wait(app, () => app.Text("richTextBox1").Contains("DATA WITH BAD CRC"));
-                Assert.DoesNotContain("UKON ACK1", app.Text("richTextBox1"));
+                Wait(app, () => app.Text("rtbLog").Contains("DATA WITH BAD CRC"));
+                Assert.DoesNotContain("UKON ACK1", app.Text("rtbLog"));
                 device.RawEnd.Write(ack, 0, ack.Length);
                 device.RawEnd.Flush();
-                Wait(app, () => app.Text("richTextBox1").Contains("UKON ACK1"));
+                Wait(app, () => app.Text("rtbLog").Contains("UKON ACK1"));
                 Assert.Equal("Transmission OK", app.Text("tbTransmissionStatus"));
             }
         }
@@ -150,7 +150,7 @@ namespace VelneNor.Tests
                 Assert.True(Ui.Run(() => app.Get<GroupBox>("panSerial").Visible));
                 Assert.True(Ui.Run(() => app.Get<Label>("labpoprawnumery").Visible));
                 app.Click("btKonfigurujIR_Click");
-                Wait(app, () => app.Text("richTextBox1").Contains("WRONG SERIAL NUMBER OR MAC ADDRESS"));
+                Wait(app, () => app.Text("rtbLog").Contains("WRONG SERIAL NUMBER OR MAC ADDRESS"));
 
                 Ui.Run(() =>
                 {
@@ -159,9 +159,9 @@ namespace VelneNor.Tests
                 });
                 Assert.False(Ui.Run(() => app.Get<Label>("labpoprawnumery").Visible));
                 app.Click("btKonfigurujIR_Click");
-                Wait(app, () => app.Text("richTextBox1").Contains("CONFIG CFG SERIAL & MAC"));
+                Wait(app, () => app.Text("rtbLog").Contains("CONFIG CFG SERIAL & MAC"));
                 Wait(app, () => app.Text("tbTransmissionStatus") == "Transmission OK");
-                app.Click("button3_Click_1");
+                app.Click("btZamknijPanSerial_Click");
                 Assert.False(Ui.Run(() => app.Get<GroupBox>("panSerial").Visible));
                 app.Click("btIRAction_Click");
                 Wait(app, () => Panel(app).Contains("Status 00054321:"));
@@ -195,7 +195,7 @@ namespace VelneNor.Tests
                 var rows = app.Rows();
                 Assert.Equal("", rows[1][4]);
                 Assert.Equal(new[] { "1" }, rows.Where(r => r[1] == "True").Select(r => r[8]).Distinct());
-                Assert.Equal(2, app.Text("richTextBox1").Split('\n').Count(l => l.Contains("==> UKON DBSIGNATURE CFG")));
+                Assert.Equal(2, app.Text("rtbLog").Split('\n').Count(l => l.Contains("==> UKON DBSIGNATURE CFG")));
 
                 Ui.Answers.Enqueue(DialogResult.Yes);
                 app.Click("btWczytajSygnaturyZMikrokon_Click");
@@ -208,12 +208,12 @@ namespace VelneNor.Tests
                 app.Click("btWczytajStatusKomunikatow_Click");
                 Wait(app, () => app.Rows().All(r => r[7].Length > 0));
                 Assert.Equal("00/31", app.Rows()[0][7]);
-                Wait(app, () => app.Text("richTextBox1").Contains("END OF TRANSMISSION"));
+                Wait(app, () => app.Text("rtbLog").Contains("END OF TRANSMISSION"));
 
                 Ui.Run(() => app.Get<CheckBox>("chAktualizacjaParametrowEthernet_FE").Checked = true);
-                app.Click("button3_Click");
-                Wait(app, () => app.Text("richTextBox1").Split('\n').Count(l => l.Contains("<== UKON ACK1")) == 2);
-                Assert.Contains("==> UKON CONFIG CFG 07 4C 02 02", app.Text("richTextBox1"));
+                app.Click("btKasujKomunikaty_Click");
+                Wait(app, () => app.Text("rtbLog").Split('\n').Count(l => l.Contains("<== UKON ACK1")) == 2);
+                Assert.Contains("==> UKON CONFIG CFG 07 4C 02 02", app.Text("rtbLog"));
                 app.Click("btWczytajStatusKomunikatow_Click");
                 Wait(app, () => app.Text("tbTransmissionStatus") == "No records");
                 Assert.All(app.Rows(), r => Assert.Equal("", r[7]));
@@ -232,7 +232,7 @@ namespace VelneNor.Tests
                 Assert.Contains("Version: 0x05", Panel(app));
                 Assert.Contains("Actual listening period: 1171ms", Panel(app));
                 Ui.Run(() => app.Get<RadioButton>("rbKonfiguracjaParametrowPracy").Checked = true);
-                Wait(app, () => app.Text("richTextBox1").Contains("UKON CONFIG CFG"));
+                Wait(app, () => app.Text("rtbLog").Contains("UKON CONFIG CFG"));
                 Wait(app, () => app.Text("tbTransmissionStatus") == "Transmission OK");
             }
         }

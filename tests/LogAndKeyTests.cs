@@ -18,12 +18,12 @@ namespace VelneNor.Tests
                 Ui.Run(() => queue.Add("12:00:00.000 <== UKON ACK1 05 FA 4E 61 BC 00 3E 31 \n"));
                 Assert.True(Ui.WaitFor(() => app.Text("tbTransmissionStatus") == "Transmission OK"));
                 Assert.Equal(System.Drawing.Color.LimeGreen, Ui.Run(() => app.Ctl<Panel>("panLED").BackColor));
-                Assert.Contains("UKON ACK1", app.Text("richTextBox1"));
+                Assert.Contains("UKON ACK1", app.Text("rtbLog"));
                 Ui.Run(() => queue.Add("12:00:01.000 ERR\n"));
                 Assert.True(Ui.WaitFor(() => app.Text("tbTransmissionStatus") == "Transmission error"));
                 Assert.Equal(System.Drawing.Color.Red, Ui.Run(() => app.Ctl<Panel>("panLED").BackColor));
-                Ui.Run(() => app.Ctl<Button>("button1").PerformClick());
-                Assert.Equal("", app.Text("richTextBox1"));
+                Ui.Run(() => app.Ctl<Button>("btWyczyscLog").PerformClick());
+                Assert.Equal("", app.Text("rtbLog"));
             }
         }
 

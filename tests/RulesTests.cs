@@ -158,7 +158,7 @@ namespace VelneNor.Tests
                     System.Threading.Thread.Sleep(100);
                 }
                 string[] texts = { "0x30 - UNKNOWN ERROR", "0x31 - WRONG DATA", "0x32 - WRONG FLASH MEMORY OPERATION", "0x33 - WRONG OPERATION INDEX" };
-                Assert.True(Ui.WaitFor(() => texts.All(t => app.Text("richTextBox1").Contains(t))), app.Text("richTextBox1"));
+                Assert.True(Ui.WaitFor(() => texts.All(t => app.Text("rtbLog").Contains(t))), app.Text("rtbLog"));
                 Assert.Equal("Transmission error", app.Text("tbTransmissionStatus"));
             }
         }
