@@ -840,7 +840,7 @@ namespace VelneNor
         /// Matches the combo text against the current language's strings, so the result depends on
         /// the loaded dictionary. Text that matches none of them gives 4.
         /// </summary>
-        private byte dniTykodniaNasluch()
+        private byte dniTygodniaNasluch()
         {
             byte dzien = 4;
             if (cbNasluchdnitygodnia.Text.CompareTo(TranslateCurrent("langDniTygodniaCodziennie")) == 0)
@@ -870,7 +870,7 @@ namespace VelneNor
             return dzien;
         }
 
-        private byte EthernetdniTykodniaNasluch()
+        private byte EthernetdniTygodniaNasluch()
         {
             byte dzien = 4;
             if (cbNasluchDniTygodniaEthernet.Text.CompareTo(TranslateCurrent("langDniTygodniaCodziennie")) == 0)
@@ -900,7 +900,7 @@ namespace VelneNor
             return dzien;
         }
 
-        private byte dniTykodniaRetransmisja()
+        private byte dniTygodniaRetransmisja()
         {
             byte dzien = 4;
             if (cbRetransmisjadnitygodnia.Text.CompareTo(TranslateCurrent("langDniTygodniaCodziennie")) == 0)
@@ -1029,45 +1029,45 @@ namespace VelneNor
         /// </summary>
         private byte[] IdentyfikatorFunkcji()
         {
-            byte functionIndetyfier = 0;
+            byte identyfikatorFunkcji = 0;
 
             if (chResetE.Checked)
             {
-                functionIndetyfier |= 1 << 5;
+                identyfikatorFunkcji |= 1 << 5;
             }
             if (chResetD.Checked)
             {
-                functionIndetyfier |= 1 << 4;
+                identyfikatorFunkcji |= 1 << 4;
             }
             if (chResetC.Checked)
             {
-                functionIndetyfier |= 1 << 3;
+                identyfikatorFunkcji |= 1 << 3;
             }
             if (chResetB.Checked)
             {
-                functionIndetyfier |= 1 << 2;
+                identyfikatorFunkcji |= 1 << 2;
             }
             if (chResetKomunikaty.Checked)
             {
-                functionIndetyfier |= 1 << 1;
+                identyfikatorFunkcji |= 1 << 1;
             }
             if (chResetModuly.Checked)
             {
-                functionIndetyfier |= 1 << 0;
+                identyfikatorFunkcji |= 1 << 0;
             }
 
             byte[] temp = new byte[1];
-            temp[0] = functionIndetyfier;
+            temp[0] = identyfikatorFunkcji;
             return temp;
         }
 
         private byte[] IdentyfikatorKonfiguracjiConfig2()
         {
             // Always zero.
-            byte indenfyfierConfig2 = 0;
+            byte identyfikatorConfig2 = 0;
 
             byte[] temp = new byte[1];
-            temp[0] = indenfyfierConfig2;
+            temp[0] = identyfikatorConfig2;
             return temp;
         }
 
@@ -1075,35 +1075,35 @@ namespace VelneNor
         {
             // Selects which configuration groups the device should apply: time and date in bit 0
             // up to Ethernet addresses in bit 5.
-            byte indenfyfierConfig1 = 0;
+            byte identyfikatorConfig1 = 0;
 
             if (chAktualizacjaEthernetAdresy_FF.Checked)
             {
-                indenfyfierConfig1 |= 1 << 5;
+                identyfikatorConfig1 |= 1 << 5;
             }
             if (chAktualizacjaParametrowEthernet_FE.Checked)
             {
-                indenfyfierConfig1 |= 1 << 4;
+                identyfikatorConfig1 |= 1 << 4;
             }
             if (chAktualizacjaNasluchuRetransmisji.Checked)
             {
-                indenfyfierConfig1 |= 1 << 3;
+                identyfikatorConfig1 |= 1 << 3;
             }
             if (chAktualizacjaPojemnosciZrodlaZasilania.Checked)
             {
-                indenfyfierConfig1 |= 1 << 2;
+                identyfikatorConfig1 |= 1 << 2;
             }
             if (chAktualizacjaParametrowPracy.Checked)
             {
-                indenfyfierConfig1 |= 1 << 1;
+                identyfikatorConfig1 |= 1 << 1;
             }
             if (chAktualizacjaCzasuIDaty.Checked)
             {
-                indenfyfierConfig1 |= 1 << 0;
+                identyfikatorConfig1 |= 1 << 0;
             }
 
             byte[] temp = new byte[1];
-            temp[0] = indenfyfierConfig1;
+            temp[0] = identyfikatorConfig1;
             return temp;
         }
 

@@ -185,7 +185,7 @@ namespace VelneNor
         private byte[] _dzienRozpoczeciaNasluchu = new byte[1];
         private byte[] _dzienZakonczeniaNasluchu = new byte[1];
         private byte[] _miesiaceNasluchu = new byte[2];
-        private byte[] _dniTykodniaNasluch = new byte[1];
+        private byte[] _dniTygodniaNasluch = new byte[1];
         private byte[] _OkresWaznosciKomunikatu = new byte[1];
 
         private byte[] _OkresRetransmisjiRadiowej = new byte[2];
@@ -195,7 +195,7 @@ namespace VelneNor
         private byte[] _dzienRozpoczeciaRetransmisji = new byte[1];
         private byte[] _dzienZakonczeniaRetransmisji = new byte[1];
         private byte[] _miesiaceRetransmisji = new byte[2];
-        private byte[] _dniTykodniaRetransmisja = new byte[1];
+        private byte[] _dniTygodniaRetransmisja = new byte[1];
         private byte[] _mocNadajnika = new byte[1];
 
         private byte[] _EthernetOkresNasluchuRadiowego = new byte[2];
@@ -205,7 +205,7 @@ namespace VelneNor
         private byte[] _EthernetdzienRozpoczeciaNasluchu = new byte[1];
         private byte[] _EthernetdzienZakonczeniaNasluchu = new byte[1];
         private byte[] _EthernetmiesiaceNasluchu = new byte[2];
-        private byte[] _EthernetdniTykodniaNasluch = new byte[1];
+        private byte[] _EthernetdniTygodniaNasluch = new byte[1];
 
         private byte[] _EthernetOkresTransmisjiKlienta = new byte[2];
         private byte[] _EthernetgodzinaRozpoczeciaTransmisji = new byte[2];
@@ -213,7 +213,7 @@ namespace VelneNor
         private byte[] _EthernetdzienRozpoczeciaTransmisji = new byte[1];
         private byte[] _EthernetdzienZakonczeniaTransmisji = new byte[1];
         private byte[] _EthernetmiesiaceTransmisji = new byte[2];
-        private byte[] _EthernetdniTykodniaTransmisji = new byte[1];
+        private byte[] _EthernetdniTygodniaTransmisji = new byte[1];
 
 
         /// <summary>

@@ -51,7 +51,7 @@ namespace VelneNor
                 _dzienRozpoczeciaNasluchu = new byte[] { dzienRozpoczeciaNasluchu() };
                 _dzienZakonczeniaNasluchu = new byte[] { dzienZakonczeniaNasluchu() };
                 _miesiaceNasluchu = miesiaceNasluchu();
-                _dniTykodniaNasluch = new byte[] { dniTykodniaNasluch() };
+                _dniTygodniaNasluch = new byte[] { dniTygodniaNasluch() };
 
                 _OkresWaznosciKomunikatu = new byte[] { OkresWaznosciKomunikatu() };
 
@@ -62,8 +62,8 @@ namespace VelneNor
                 _dzienRozpoczeciaRetransmisji = new byte[] { dzienRozpoczeciaRetransmisji() };
                 _dzienZakonczeniaRetransmisji = new byte[] { dzienZakonczeniaRetransmisji() };
                 _miesiaceRetransmisji = miesiaceRetransmisji();
-                _dniTykodniaRetransmisja =  new byte[] { dniTykodniaRetransmisja() };
-                _dniTykodniaRetransmisja = new byte[] { dniTykodniaRetransmisja() };
+                _dniTygodniaRetransmisja =  new byte[] { dniTygodniaRetransmisja() };
+                _dniTygodniaRetransmisja = new byte[] { dniTygodniaRetransmisja() };
 
                 _mocNadajnika = new byte[] { mocNadajnika() };
 
@@ -74,7 +74,7 @@ namespace VelneNor
                 _EthernetdzienRozpoczeciaNasluchu = new byte[] {EthernetdzienRozpoczeciaNasluchu() };
                 _EthernetdzienZakonczeniaNasluchu = new byte[] {EthernetdzienZakonczeniaNasluchu() };
                 _EthernetmiesiaceNasluchu = EthernetmiesiaceNasluchu();
-                _EthernetdniTykodniaNasluch = new byte[] {EthernetdniTykodniaNasluch() };
+                _EthernetdniTygodniaNasluch = new byte[] {EthernetdniTygodniaNasluch() };
 
                 _EthernetOkresTransmisjiKlienta = EthernetOkresTransmisji();
                 _EthernetgodzinaRozpoczeciaTransmisji = EthernetgodzinaRozpoczeciaTransmisji();
@@ -82,7 +82,7 @@ namespace VelneNor
                 _EthernetdzienRozpoczeciaTransmisji = new byte[] { EthernetdzienRozpoczeciaTransmisji()};
                 _EthernetdzienZakonczeniaTransmisji = new byte[] { EthernetdzienZakonczeniaTransmisji() };
                 _EthernetmiesiaceTransmisji = EthernetmiesiaceTransmisji();
-                _EthernetdniTykodniaTransmisji = new byte[] { EthernetdniTygodniaTransmisja() };
+                _EthernetdniTygodniaTransmisji = new byte[] { EthernetdniTygodniaTransmisja() };
 
                 _EthernetAdresZrodlowyIP = EthernetAdresZrodlowyIP();
                 _EthernetAdresDocelowyIP = EthernetAdresDocelowyIP();
@@ -314,7 +314,7 @@ namespace VelneNor
                 ramka.Append(ByteToHexWithoutSpace(_dzienRozpoczeciaNasluchu));
                 ramka.Append(ByteToHexWithoutSpace(_dzienZakonczeniaNasluchu));
                 ramka.Append(ByteToHexWithoutSpace(_miesiaceNasluchu));
-                ramka.Append(ByteToHexWithoutSpace(_dniTykodniaNasluch));
+                ramka.Append(ByteToHexWithoutSpace(_dniTygodniaNasluch));
                 ramka.Append(ByteToHexWithoutSpace(_OkresWaznosciKomunikatu));
 
                 ramka.Append(ByteToHexWithoutSpace(_OkresRetransmisjiRadiowej));
@@ -324,7 +324,7 @@ namespace VelneNor
                 ramka.Append(ByteToHexWithoutSpace(_dzienRozpoczeciaRetransmisji));
                 ramka.Append(ByteToHexWithoutSpace(_dzienZakonczeniaRetransmisji));
                 ramka.Append(ByteToHexWithoutSpace(_miesiaceRetransmisji));
-                ramka.Append(ByteToHexWithoutSpace(_dniTykodniaRetransmisja));
+                ramka.Append(ByteToHexWithoutSpace(_dniTygodniaRetransmisja));
 
                 ramka.Append(ByteToHexWithoutSpace(_mocNadajnika));
             }
@@ -338,7 +338,7 @@ namespace VelneNor
                 ramka.Append(ByteToHexWithoutSpace(_EthernetdzienRozpoczeciaNasluchu));
                 ramka.Append(ByteToHexWithoutSpace(_EthernetdzienZakonczeniaNasluchu));
                 ramka.Append(ByteToHexWithoutSpace(_EthernetmiesiaceNasluchu));
-                ramka.Append(ByteToHexWithoutSpace(_EthernetdniTykodniaNasluch));
+                ramka.Append(ByteToHexWithoutSpace(_EthernetdniTygodniaNasluch));
                 // The reserved byte keeps the following fields at their fixed positions. It is
                 // sent as zero.
                 ramka.Append("00");      // Zarezerwowane
@@ -351,7 +351,7 @@ namespace VelneNor
                 ramka.Append(ByteToHexWithoutSpace(_EthernetdzienRozpoczeciaTransmisji));
                 ramka.Append(ByteToHexWithoutSpace(_EthernetdzienZakonczeniaTransmisji));
                 ramka.Append(ByteToHexWithoutSpace(_EthernetmiesiaceTransmisji));
-                ramka.Append(ByteToHexWithoutSpace(_EthernetdniTykodniaTransmisji));
+                ramka.Append(ByteToHexWithoutSpace(_EthernetdniTygodniaTransmisji));
                 // Another trailing reserved zero byte ends the Ethernet timing section.
                 ramka.Append("00");      // Zarezerwowane
             }
@@ -429,7 +429,7 @@ namespace VelneNor
                 ramka.Append(ByteToHexWithoutSpace(_dzienRozpoczeciaNasluchu));
                 ramka.Append(ByteToHexWithoutSpace(_dzienZakonczeniaNasluchu));
                 ramka.Append(ByteToHexWithoutSpace(_miesiaceNasluchu));
-                ramka.Append(ByteToHexWithoutSpace(_dniTykodniaNasluch));
+                ramka.Append(ByteToHexWithoutSpace(_dniTygodniaNasluch));
                 ramka.Append(ByteToHexWithoutSpace(_OkresWaznosciKomunikatu));
 
                 ramka.Append(ByteToHexWithoutSpace(_OkresRetransmisjiRadiowej));
@@ -439,7 +439,7 @@ namespace VelneNor
                 ramka.Append(ByteToHexWithoutSpace(_dzienRozpoczeciaRetransmisji));
                 ramka.Append(ByteToHexWithoutSpace(_dzienZakonczeniaRetransmisji));
                 ramka.Append(ByteToHexWithoutSpace(_miesiaceRetransmisji));
-                ramka.Append(ByteToHexWithoutSpace(_dniTykodniaRetransmisja));
+                ramka.Append(ByteToHexWithoutSpace(_dniTygodniaRetransmisja));
 
                 ramka.Append(ByteToHexWithoutSpace(_mocNadajnika));
             }
@@ -453,7 +453,7 @@ namespace VelneNor
                 ramka.Append(ByteToHexWithoutSpace(_EthernetdzienRozpoczeciaNasluchu));
                 ramka.Append(ByteToHexWithoutSpace(_EthernetdzienZakonczeniaNasluchu));
                 ramka.Append(ByteToHexWithoutSpace(_EthernetmiesiaceNasluchu));
-                ramka.Append(ByteToHexWithoutSpace(_EthernetdniTykodniaNasluch));
+                ramka.Append(ByteToHexWithoutSpace(_EthernetdniTygodniaNasluch));
                 ramka.Append("00");      // Zarezerwowane
 
                 ramka.Append(ByteToHexWithoutSpace(_EthernetOkresTransmisjiKlienta));
@@ -463,7 +463,7 @@ namespace VelneNor
                 ramka.Append(ByteToHexWithoutSpace(_EthernetdzienRozpoczeciaTransmisji));
                 ramka.Append(ByteToHexWithoutSpace(_EthernetdzienZakonczeniaTransmisji));
                 ramka.Append(ByteToHexWithoutSpace(_EthernetmiesiaceTransmisji));
-                ramka.Append(ByteToHexWithoutSpace(_EthernetdniTykodniaTransmisji));
+                ramka.Append(ByteToHexWithoutSpace(_EthernetdniTygodniaTransmisji));
                 ramka.Append("00");      // Zarezerwowane
             }
 

@@ -21,7 +21,7 @@ namespace VelneNor
         /// A value outside a NumericUpDown's Minimum/Maximum throws ArgumentOutOfRangeException,
         /// leaving the controls before it already updated.
         /// </summary>
-        private void ustawKonfiguracjeWGCiagu(string Konfiguracja)
+        private void ustawKonfiguracjeWgZapisanegoCiagu(string Konfiguracja)
         {
             char SpecChar = ';';
             string[] paramI;
@@ -113,13 +113,13 @@ namespace VelneNor
         /// <summary>
         /// Builds the configuration string in a fixed field order. Every field except the last is
         /// followed by ';', so the result has no trailing separator. Any change to this order must
-        /// be matched in ustawKonfiguracjeWGCiagu.
+        /// be matched in ustawKonfiguracjeWgZapisanegoCiagu.
         /// </summary>
         private string ciagKonfiguracji()
         {
             string sc = ";"; //separator
             StringBuilder konfiguracja = new StringBuilder();
-            // Fields 0 and 1 are left empty: ustawKonfiguracjeWGCiagu reads from field 2.
+            // Fields 0 and 1 are left empty: ustawKonfiguracjeWgZapisanegoCiagu reads from field 2.
             konfiguracja.Append(sc + sc);
             konfiguracja.Append((chAktualizacjaParametrowPracy.Checked ? "1" : "0") + sc);
             // decimal.ToString() uses the current culture, so a fractional value could be written
@@ -331,7 +331,7 @@ namespace VelneNor
             Klucz.Close();
             // An empty string means nothing was stored, so parsing is skipped.
             if (konfiguracja.Length > 0)
-                ustawKonfiguracjeWGCiagu(konfiguracja);
+                ustawKonfiguracjeWgZapisanegoCiagu(konfiguracja);
         }
         #endregion
 
