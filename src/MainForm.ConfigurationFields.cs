@@ -20,31 +20,31 @@ namespace VelneNor
         /// </summary>
         private void WczytajTlumaczenieZPliku()
         {
-            ArrayList lista1 = new ArrayList();
-            ArrayList lista2 = new ArrayList();
+            ArrayList wpisy = new ArrayList();
+            ArrayList wpisyZBledem = new ArrayList();
             ArrayList linieWpisow = new ArrayList();
             int lineCount = 0;
-            bool d1 = false, d2 = false;
-            // When both files exist, the copy under Resources wins, because d1 is tested first.
+            bool plikWResources = false, plikWKatalogu = false;
+            // When both files exist, the copy under Resources wins, because it is tested first.
             if (File.Exists(@"Resources\dictionary.dict"))
             {
-                d1 = true;
+                plikWResources = true;
             }
             if (File.Exists(@"dictionary.dict"))
             {
-                d2 = true;
+                plikWKatalogu = true;
             }
             string path = "";
-            if (d1)
+            if (plikWResources)
             {
                 path = @"Resources\dictionary.dict";
             }
-            else if (d2)
+            else if (plikWKatalogu)
             {
                 path = @"dictionary.dict";
             }
 
-            if (d1 || d2)
+            if (plikWResources || plikWKatalogu)
             {
                 try
                 {
@@ -73,17 +73,17 @@ namespace VelneNor
 
                                 slowa = slowa.Remove(slowa.IndexOf(";"), (slowa.Length - slowa.IndexOf(";")));
 
-                                lista1.Add(slowa);
+                                wpisy.Add(slowa);
                                 linieWpisow.Add(lineCount);
                                 slowa = "";
                             }
                         }
                     }
                     
-                    for (int i = 0; i < lista1.Count; i++)
+                    for (int i = 0; i < wpisy.Count; i++)
                     {
                         string currentLine = "";
-                        currentLine = lista1[i].ToString();
+                        currentLine = wpisy[i].ToString();
                         // Spaces are removed from the whole key, not only trimmed, so "a b" and
                         // "ab" give the same key. An entry with no '=' throws here. The catch
                         // below then shows the error, and entries already added stay loaded.
@@ -102,7 +102,7 @@ namespace VelneNor
                         // added. It is only listed in the warning shown after loading.
                         if (appearencesOfChar != liczbaJezykow*2)
                         {
-                            lista2.Add(kluczSlownika + " at line " + linieWpisow[i].ToString());
+                            wpisyZBledem.Add(kluczSlownika + " at line " + linieWpisow[i].ToString());
                         }
                         // An odd quote count is rounded down, so an unpaired trailing quote yields
                         // no value.
@@ -138,12 +138,12 @@ namespace VelneNor
             }
             
             {
-                if (lista2.Count > 0)
+                if (wpisyZBledem.Count > 0)
                 {
                     StringBuilder sb = new StringBuilder("Check count of comma separators at elements:\n");
-                    for (int i = 0; i < lista2.Count; i++)
+                    for (int i = 0; i < wpisyZBledem.Count; i++)
                     {
-                        sb.Append(lista2[i].ToString() + "\n");
+                        sb.Append(wpisyZBledem[i].ToString() + "\n");
                     }
                     MessageBox.Show(sb.ToString(), "File dictionary.dict is corrupted!",MessageBoxButtons.OK,MessageBoxIcon.Hand);
                 }
@@ -220,15 +220,15 @@ namespace VelneNor
         /// </summary>
         private byte[] AktualnyDzienTygodnia()
         {
-            int a = (int)DateTime.Now.DayOfWeek;
-            a--;
-            if (a == -1)
+            int dzien = (int)DateTime.Now.DayOfWeek;
+            dzien--;
+            if (dzien == -1)
             {
-                a = 6;
+                dzien = 6;
             }
 
             byte[] temp = new byte[2];
-            temp[0] = (byte)a;
+            temp[0] = (byte)dzien;
             return temp;
         }
 

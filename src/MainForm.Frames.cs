@@ -129,11 +129,11 @@ namespace VelneNor
             string hashStr = "42";
 
             byte[] xtmp;
-            uint cnnfId = calcConfigId(reqID, sn, devRev, devType);
+            uint configId = calcConfigId(reqID, sn, devRev, devType);
             // Little-endian split of the 32-bit id. For example, 0x12345678 becomes the bytes 78
             // 56 34 12.
-            xtmp = new byte[] {(byte)(cnnfId & 0x000000FF), (byte)((cnnfId & 0x0000FF00)>>8),
-                                (byte)((cnnfId & 0x00FF0000)>>16),(byte)((cnnfId & 0xFF000000)>>24)};
+            xtmp = new byte[] {(byte)(configId & 0x000000FF), (byte)((configId & 0x0000FF00)>>8),
+                                (byte)((configId & 0x00FF0000)>>16),(byte)((configId & 0xFF000000)>>24)};
 
             hashStr += ByteToHexWithoutSpace(xtmp);
             return pakiet( hashStr );
@@ -162,19 +162,19 @@ namespace VelneNor
             hashStr += ByteToHexWithoutSpace(new byte[] { devType });
             hashStr += "B242";
 
-            uint cnnfId = calcConfigId(reqID, sn, devRev, devType);
-            xtmp = new byte[] { (byte)(cnnfId & 0x000000FF), (byte)((cnnfId & 0x0000FF00)>>8), 
-                                (byte)((cnnfId & 0x00FF0000)>>16),(byte)((cnnfId & 0xFF000000)>>24)};
+            uint configId = calcConfigId(reqID, sn, devRev, devType);
+            xtmp = new byte[] { (byte)(configId & 0x000000FF), (byte)((configId & 0x0000FF00)>>8), 
+                                (byte)((configId & 0x00FF0000)>>16),(byte)((configId & 0xFF000000)>>24)};
 
             hashStr += ByteToHexWithoutSpace(xtmp);
 
             // The length byte counts the hex string's bytes but not itself. For this frame it is
             // always 15, so the prefix is 0F.
-            byte lht = (byte)(hashStr.Length/2);
+            byte dlugosc = (byte)(hashStr.Length/2);
 
             // The length is prepended only after the whole body is built. Appending anything after
             // this point would make the prefix wrong.
-            hashStr = ByteToHexWithoutSpace(new byte[] { lht }) + hashStr ;
+            hashStr = ByteToHexWithoutSpace(new byte[] { dlugosc }) + hashStr ;
             return HexToByte(hashStr);
         }
 
@@ -202,8 +202,8 @@ namespace VelneNor
             ramka += ByteToHexWithoutSpace( new byte[] { devType } );
             ramka += "B2F0";
 
-            byte hashLen = (byte)(ramka.Length / 2);
-            ramka = ByteToHexWithoutSpace( new byte[] { hashLen } ) + ramka;
+            byte dlugosc = (byte)(ramka.Length / 2);
+            ramka = ByteToHexWithoutSpace( new byte[] { dlugosc } ) + ramka;
             
             return HexToByte(ramka);
         }
@@ -373,10 +373,10 @@ namespace VelneNor
             // The length byte is one byte. The cast keeps only the low 8 bits, so a body of 256
             // bytes or more would give a prefix that does not match the body. With all sections
             // enabled, the body must stay below 256 bytes.
-            byte hashLen = (byte)(ramka.Length/2);
+            byte dlugosc = (byte)(ramka.Length/2);
             // The length byte is inserted at the front, after every optional section has been
             // appended.
-            ramka.Insert(0, ByteToHexWithoutSpace( new byte[] { hashLen } ));
+            ramka.Insert(0, ByteToHexWithoutSpace( new byte[] { dlugosc } ));
 
             return HexToByte(ramka.ToString());
         }
@@ -534,8 +534,8 @@ namespace VelneNor
 
             // The 8-bit length limit applies here too. Many modules could push the body past 255
             // bytes.
-            byte hashLen = (byte)(ramka.Length/2);
-            return HexToByte(ByteToHexWithoutSpace(new byte[] { hashLen }) + ramka.ToString());
+            byte dlugosc = (byte)(ramka.Length/2);
+            return HexToByte(ByteToHexWithoutSpace(new byte[] { dlugosc }) + ramka.ToString());
         }
 
         /// <summary>
@@ -579,14 +579,14 @@ namespace VelneNor
             hashStr += ByteToHexWithoutSpace(new byte[] { devType });
             hashStr += "B242";
 
-            uint cnnfId = calcConfigId(reqID, sn, devRev, devType);
-            xtmp = new byte[] { (byte)(cnnfId & 0x000000FF), (byte)((cnnfId & 0x0000FF00)>>8), 
-                                (byte)((cnnfId & 0x00FF0000)>>16),(byte)((cnnfId & 0xFF000000)>>24)};
+            uint configId = calcConfigId(reqID, sn, devRev, devType);
+            xtmp = new byte[] { (byte)(configId & 0x000000FF), (byte)((configId & 0x0000FF00)>>8), 
+                                (byte)((configId & 0x00FF0000)>>16),(byte)((configId & 0xFF000000)>>24)};
             hashStr += ByteToHexWithoutSpace(xtmp);
 
-            byte lht = (byte)(hashStr.Length/2);
+            byte dlugosc = (byte)(hashStr.Length/2);
 
-            hashStr = ByteToHexWithoutSpace(new byte[] { lht }) + hashStr;
+            hashStr = ByteToHexWithoutSpace(new byte[] { dlugosc }) + hashStr;
             return HexToByte(hashStr);
         }
 

@@ -50,11 +50,11 @@ namespace VelneNor
                             paczka[i] = bufor[i];
 
                         //wstawiamy do siebie pozostale dane
-                        byte[] doph = new byte[bufor.Length - komunikatDlugosc];
+                        byte[] pozostale = new byte[bufor.Length - komunikatDlugosc];
                         for (int i = 0; i < bufor.Length - komunikatDlugosc; i++)
-                            doph[i] = bufor[komunikatDlugosc + i];
+                            pozostale[i] = bufor[komunikatDlugosc + i];
 
-                        bufor = doph;
+                        bufor = pozostale;
 
                         if (paczka.Length > 3)
                         {
@@ -241,9 +241,9 @@ namespace VelneNor
                                             str.Append((TranslateCurrent("langMessageDataKonfiguracjiParametrowCharakterystycznych") + ": ").PadRight(tabLength) + PodajDate(paczka[26] + 256 * paczka[27]) + "\n");
                                             str.Append((TranslateCurrent("langGrDataRozpoczeciaPracy") + ": ").PadRight(tabLength) + PodajDate(paczka[28] + 256 * paczka[29]) + "\n");
                                             gridData.Append(PodajDate(paczka[28] + 256 * paczka[29]) + "|");
-                                            byte dezaktywacja = (byte)(paczka[30]); //DST flag not byte[31]
-                                            str.Append((TranslateCurrent("langChDezaktywacjaCzasLetni") + ": ").PadRight(tabLength) + ((byte)(dezaktywacja & (0x01)) == (0x01) ? TranslateCurrent("langWlaczone") : TranslateCurrent("langWylaczone")) + "\n\n");
-                                            gridData.Append(((byte)(dezaktywacja & (0x01)) == (0x01) ? 1 : 0).ToString() + "|");
+                                            byte flagi = (byte)(paczka[30]); //DST flag not byte[31]
+                                            str.Append((TranslateCurrent("langChDezaktywacjaCzasLetni") + ": ").PadRight(tabLength) + ((byte)(flagi & (0x01)) == (0x01) ? TranslateCurrent("langWlaczone") : TranslateCurrent("langWylaczone")) + "\n\n");
+                                            gridData.Append(((byte)(flagi & (0x01)) == (0x01) ? 1 : 0).ToString() + "|");
 
                                             str.Append((TranslateCurrent("langGrParametryNasluchu") + ": ").PadRight(tabLength) + PodajCzas(2 * (paczka[40] + 256 * paczka[41])) + " " + TranslateCurrent("langDO") + " " + PodajCzas(2 * (paczka[42] + 256 * paczka[43])) + "\n");
                                             str.Append((TranslateCurrent("langLabOkresNasluchu") + " ").PadRight(tabLength) + (((paczka[36] + 256 * paczka[37]) * 2) / 60) + "m\n");
@@ -365,25 +365,25 @@ namespace VelneNor
 
                                             str.Append((TranslateCurrent("langLabMiesiace") + " ").PadRight(tabLength) + miesiacMask + "\n");
 
-                                            dezaktywacja = paczka[48];
+                                            byte dniTygodnia = paczka[48];
 
                                             gridData.Append(paczka[48].ToString() + "|");
 
                                             string tydzienMask = "";
 
-                                            if (dezaktywacja == 0)
+                                            if (dniTygodnia == 0)
                                                 tydzienMask = TranslateCurrent("langDniTygodniaPon");
-                                            else if (dezaktywacja == 1)
+                                            else if (dniTygodnia == 1)
                                                 tydzienMask = TranslateCurrent("langDniTygodniaPonWto");
-                                            else if (dezaktywacja == 2)
+                                            else if (dniTygodnia == 2)
                                                 tydzienMask = TranslateCurrent("langDniTygodniaPonSro");
-                                            else if (dezaktywacja == 3)
+                                            else if (dniTygodnia == 3)
                                                 tydzienMask = TranslateCurrent("langDniTygodniaPonCzwa");
-                                            else if (dezaktywacja == 4)
+                                            else if (dniTygodnia == 4)
                                                 tydzienMask = TranslateCurrent("langDniTygodniaPonPia");
-                                            else if (dezaktywacja == 5)
+                                            else if (dniTygodnia == 5)
                                                 tydzienMask = TranslateCurrent("langDniTygodniaPonSob");
-                                            else if (dezaktywacja == 6)
+                                            else if (dniTygodnia == 6)
                                                 tydzienMask = TranslateCurrent("langDniTygodniaCodziennie");
 
                                             str.Append((TranslateCurrent("langDniTygodnia") + " ").PadRight(tabLength) + tydzienMask + "\n");
@@ -513,25 +513,25 @@ namespace VelneNor
 
                                             str.Append((TranslateCurrent("langLabMiesiace") + " ").PadRight(tabLength) + miesiacMask + "\n");
 
-                                            dezaktywacja = paczka[62];
+                                            dniTygodnia = paczka[62];
 
                                             gridData.Append(paczka[62].ToString() + "|");
 
                                             tydzienMask = "";
 
-                                            if (dezaktywacja == 0)
+                                            if (dniTygodnia == 0)
                                                 tydzienMask = TranslateCurrent("langDniTygodniaPon");
-                                            else if (dezaktywacja == 1)
+                                            else if (dniTygodnia == 1)
                                                 tydzienMask = TranslateCurrent("langDniTygodniaPonWto");
-                                            else if (dezaktywacja == 2)
+                                            else if (dniTygodnia == 2)
                                                 tydzienMask = TranslateCurrent("langDniTygodniaPonSro");
-                                            else if (dezaktywacja == 3)
+                                            else if (dniTygodnia == 3)
                                                 tydzienMask = TranslateCurrent("langDniTygodniaPonCzwa");
-                                            else if (dezaktywacja == 4)
+                                            else if (dniTygodnia == 4)
                                                 tydzienMask = TranslateCurrent("langDniTygodniaPonPia");
-                                            else if (dezaktywacja == 5)
+                                            else if (dniTygodnia == 5)
                                                 tydzienMask = TranslateCurrent("langDniTygodniaPonSob");
-                                            else if (dezaktywacja == 6)
+                                            else if (dniTygodnia == 6)
                                                 tydzienMask = TranslateCurrent("langDniTygodniaCodziennie");
 
                                             str.Append((TranslateCurrent("langDniTygodnia") + " ").PadRight(tabLength) + tydzienMask + "\n");
@@ -660,24 +660,24 @@ namespace VelneNor
 
                                                 str.Append((TranslateCurrent("langLabMiesiace") + " ").PadRight(tabLength) + miesiacMask + "\n");
 
-                                                dezaktywacja = paczka[76];
+                                                dniTygodnia = paczka[76];
                                                 gridData.Append(paczka[76].ToString() + "|");
 
                                                 tydzienMask = "";
 
-                                                if (dezaktywacja == 0)
+                                                if (dniTygodnia == 0)
                                                     tydzienMask = TranslateCurrent("langDniTygodniaPon");
-                                                else if (dezaktywacja == 1)
+                                                else if (dniTygodnia == 1)
                                                     tydzienMask = TranslateCurrent("langDniTygodniaPonWto");
-                                                else if (dezaktywacja == 2)
+                                                else if (dniTygodnia == 2)
                                                     tydzienMask = TranslateCurrent("langDniTygodniaPonSro");
-                                                else if (dezaktywacja == 3)
+                                                else if (dniTygodnia == 3)
                                                     tydzienMask = TranslateCurrent("langDniTygodniaPonCzwa");
-                                                else if (dezaktywacja == 4)
+                                                else if (dniTygodnia == 4)
                                                     tydzienMask = TranslateCurrent("langDniTygodniaPonPia");
-                                                else if (dezaktywacja == 5)
+                                                else if (dniTygodnia == 5)
                                                     tydzienMask = TranslateCurrent("langDniTygodniaPonSob");
-                                                else if (dezaktywacja == 6)
+                                                else if (dniTygodnia == 6)
                                                     tydzienMask = TranslateCurrent("langDniTygodniaCodziennie");
 
                                                 str.Append((TranslateCurrent("langDniTygodnia") + " ").PadRight(tabLength) + tydzienMask + "\n\n");
@@ -799,33 +799,33 @@ namespace VelneNor
 
                                                 str.Append((TranslateCurrent("langLabMiesiace") + " ").PadRight(tabLength) + miesiacMask + "\n");
 
-                                                dezaktywacja = paczka[90];
+                                                dniTygodnia = paczka[90];
 
                                                 gridData.Append(paczka[90].ToString() + "|");
 
                                                 tydzienMask = "";
 
-                                                if (dezaktywacja == 0)
+                                                if (dniTygodnia == 0)
                                                     tydzienMask = TranslateCurrent("langDniTygodniaPon");
-                                                else if (dezaktywacja == 1)
+                                                else if (dniTygodnia == 1)
                                                     tydzienMask = TranslateCurrent("langDniTygodniaPonWto");
-                                                else if (dezaktywacja == 2)
+                                                else if (dniTygodnia == 2)
                                                     tydzienMask = TranslateCurrent("langDniTygodniaPonSro");
-                                                else if (dezaktywacja == 3)
+                                                else if (dniTygodnia == 3)
                                                     tydzienMask = TranslateCurrent("langDniTygodniaPonCzwa");
-                                                else if (dezaktywacja == 4)
+                                                else if (dniTygodnia == 4)
                                                     tydzienMask = TranslateCurrent("langDniTygodniaPonPia");
-                                                else if (dezaktywacja == 5)
+                                                else if (dniTygodnia == 5)
                                                     tydzienMask = TranslateCurrent("langDniTygodniaPonSob");
-                                                else if (dezaktywacja == 6)
+                                                else if (dniTygodnia == 6)
                                                     tydzienMask = TranslateCurrent("langDniTygodniaCodziennie");
 
                                                 str.Append((TranslateCurrent("langDniTygodnia") + " ").PadRight(tabLength) + tydzienMask + "\n\n");
 
-                                                dezaktywacja = paczka[30];
+                                                flagi = paczka[30];
 
-                                                str.Append((TranslateCurrent("langNetworkSettingsDHCP") + ": ").PadRight(tabLength) + (((byte)(dezaktywacja & (0x04)) == (0x04)) ? TranslateCurrent("langWylaczone") : TranslateCurrent("langWlaczone")) + "\n");
-                                                gridData.Append((((byte)(dezaktywacja & (0x04)) == (0x04)) ? "0" : "1") + "|");
+                                                str.Append((TranslateCurrent("langNetworkSettingsDHCP") + ": ").PadRight(tabLength) + (((byte)(flagi & (0x04)) == (0x04)) ? TranslateCurrent("langWylaczone") : TranslateCurrent("langWlaczone")) + "\n");
+                                                gridData.Append((((byte)(flagi & (0x04)) == (0x04)) ? "0" : "1") + "|");
 
                                                 str.Append((TranslateCurrent("langNetworkSettingsMicroKonIP") + ": ").PadRight(tabLength) + paczka[92] + "." + paczka[93] + "." + paczka[94] + "." + paczka[95] + ":" + ((ushort)(paczka[108] + 256 * paczka[109])) + "\n");
                                                 gridData.Append(paczka[92] + "." + paczka[93] + "." + paczka[94] + "." + paczka[95] + "|");
@@ -970,62 +970,62 @@ namespace VelneNor
                                         {
                                             ushort sygnatura = (ushort)(paczka[6 + indeksSygnaturDlaJednejTransakcji] * 256 + paczka[5 + indeksSygnaturDlaJednejTransakcji]);
 
-                                            byte x = (byte)((sygnatura & 0x1F));
-                                            byte y = (byte)((sygnatura >> 5) & 0x1F);
-                                            byte z = (byte)((sygnatura >> 10) & 0x1F);
+                                            byte kod3 = (byte)((sygnatura & 0x1F));
+                                            byte kod2 = (byte)((sygnatura >> 5) & 0x1F);
+                                            byte kod1 = (byte)((sygnatura >> 10) & 0x1F);
 
 
-                                            char xc = (char)(z + 64);
-                                            char yc = (char)(y + 64);
-                                            char zc = (char)(x + 64);
+                                            char litera1 = (char)(kod1 + 64);
+                                            char litera2 = (char)(kod2 + 64);
+                                            char litera3 = (char)(kod3 + 64);
 
-                                            string sygn = xc.ToString() + yc.ToString() + zc.ToString();
+                                            string sygn = litera1.ToString() + litera2.ToString() + litera3.ToString();
 
                                             gridSygnatures.Append((paczka[indeksSygnaturDlaJednejTransakcji + 1] + paczka[indeksSygnaturDlaJednejTransakcji + 2] * 256 + 1).ToString("D4") + " - " + sygn + " t:0x" + ByteToHexWithoutSpace(paczka[indeksSygnaturDlaJednejTransakcji + 12]) + " ");
 
                                             //zmina jak w mikrokonig , bledy informayjne
-                                            string tt = "";
+                                            string rodzaj = "";
 
                                             if(paczka[indeksSygnaturDlaJednejTransakcji + 12]==0x07)
                                             {
-                                                tt = TranslateCurrent("langWatermeter");// "WaterMeter";
+                                                rodzaj = TranslateCurrent("langWatermeter");// "WaterMeter";
                                             }
                                             if(paczka[indeksSygnaturDlaJednejTransakcji + 12]==0x04)
                                             {
-                                                tt = TranslateCurrent("langHeatmeter");// "HeatMeter";
+                                                rodzaj = TranslateCurrent("langHeatmeter");// "HeatMeter";
                                             }
 
-                                            string ee = "";
+                                            string numer = "";
 
                                             if (paczka[indeksSygnaturDlaJednejTransakcji + 12] != 0x08)
                                             {
-                                                ee = ByteToHexWithoutSpace(paczka[indeksSygnaturDlaJednejTransakcji + 10], paczka[indeksSygnaturDlaJednejTransakcji + 9], paczka[indeksSygnaturDlaJednejTransakcji + 8], paczka[indeksSygnaturDlaJednejTransakcji + 7]);
-                                                gridSygnatures.Append(tt + " " + ee + "\n");
+                                                numer = ByteToHexWithoutSpace(paczka[indeksSygnaturDlaJednejTransakcji + 10], paczka[indeksSygnaturDlaJednejTransakcji + 9], paczka[indeksSygnaturDlaJednejTransakcji + 8], paczka[indeksSygnaturDlaJednejTransakcji + 7]);
+                                                gridSygnatures.Append(rodzaj + " " + numer + "\n");
                                             }
                                             else
                                             {
                                                 if (paczka[indeksSygnaturDlaJednejTransakcji + 14] == 0x13)
                                                 {
-                                                    tt = TranslateCurrent("langAllocatorRKP"); //"RKP";
+                                                    rodzaj = TranslateCurrent("langAllocatorRKP"); //"RKP";
                                                 }
                                                 else if (paczka[indeksSygnaturDlaJednejTransakcji + 14] == 0x16)
                                                 {
-                                                    tt = TranslateCurrent("langAllocatorRKR1"); //"RKR1";
+                                                    rodzaj = TranslateCurrent("langAllocatorRKR1"); //"RKR1";
                                                 }
                                                 else if (paczka[indeksSygnaturDlaJednejTransakcji + 14] == 0x17)
                                                 {
-                                                    tt = TranslateCurrent("langAllocatorRKR2"); // "RKR2";
+                                                    rodzaj = TranslateCurrent("langAllocatorRKR2"); // "RKR2";
                                                 }
                                                 else if (paczka[indeksSygnaturDlaJednejTransakcji + 14] == 0x18)
                                                 {
-                                                    tt = TranslateCurrent("langAllocatorRKR3"); //"RKR3";
+                                                    rodzaj = TranslateCurrent("langAllocatorRKR3"); //"RKR3";
                                                 }
-                                                gridSygnatures.Append(tt + " ");
-                                                ee = NrSeryjny(paczka[indeksSygnaturDlaJednejTransakcji + 10], paczka[indeksSygnaturDlaJednejTransakcji + 9], paczka[indeksSygnaturDlaJednejTransakcji + 8], paczka[indeksSygnaturDlaJednejTransakcji + 7]);
-                                                gridSygnatures.Append(ee + "\n");
+                                                gridSygnatures.Append(rodzaj + " ");
+                                                numer = NrSeryjny(paczka[indeksSygnaturDlaJednejTransakcji + 10], paczka[indeksSygnaturDlaJednejTransakcji + 9], paczka[indeksSygnaturDlaJednejTransakcji + 8], paczka[indeksSygnaturDlaJednejTransakcji + 7]);
+                                                gridSygnatures.Append(numer + "\n");
                                             }
 
-                                            listaKomunikatow.Add("#ADDTOGRID" + ee + ";" + tt);
+                                            listaKomunikatow.Add("#ADDTOGRID" + numer + ";" + rodzaj);
 
                                             indeksSygnaturDlaJednejTransakcji += 16;
                                         }

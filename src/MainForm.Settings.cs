@@ -509,19 +509,19 @@ namespace VelneNor
         {
             // With DHCP on, the static IP, mask and gateway fields are disabled. With it off, they
             // are enabled again.
-            bool chDHCPf = (!chDHCP.Checked);
-            nudMikroKONIP_A.Enabled = chDHCPf;
-            nudMikroKONIP_B.Enabled = chDHCPf;
-            nudMikroKONIP_C.Enabled = chDHCPf;
-            nudMikroKONIP_D.Enabled = chDHCPf;
-            nudMask_A.Enabled = chDHCPf;
-            nudMask_B.Enabled = chDHCPf;
-            nudMask_C.Enabled = chDHCPf;
-            nudMask_D.Enabled = chDHCPf;
-            nudGatewayIP_A.Enabled = chDHCPf;
-            nudGatewayIP_B.Enabled = chDHCPf;
-            nudGatewayIP_C.Enabled = chDHCPf;
-            nudGatewayIP_D.Enabled = chDHCPf;
+            bool adresStatyczny = (!chDHCP.Checked);
+            nudMikroKONIP_A.Enabled = adresStatyczny;
+            nudMikroKONIP_B.Enabled = adresStatyczny;
+            nudMikroKONIP_C.Enabled = adresStatyczny;
+            nudMikroKONIP_D.Enabled = adresStatyczny;
+            nudMask_A.Enabled = adresStatyczny;
+            nudMask_B.Enabled = adresStatyczny;
+            nudMask_C.Enabled = adresStatyczny;
+            nudMask_D.Enabled = adresStatyczny;
+            nudGatewayIP_A.Enabled = adresStatyczny;
+            nudGatewayIP_B.Enabled = adresStatyczny;
+            nudGatewayIP_C.Enabled = adresStatyczny;
+            nudGatewayIP_D.Enabled = adresStatyczny;
         }
 
         private void chAktualizacjaParametrowEthernet_CheckedChanged(object sender, EventArgs e)
