@@ -82,8 +82,7 @@ namespace VelneNor
                     
                     for (int i = 0; i < wpisy.Count; i++)
                     {
-                        string currentLine = "";
-                        currentLine = wpisy[i].ToString();
+                        string currentLine = wpisy[i].ToString();
                         // Spaces are removed from the whole key, not only trimmed, so "a b" and
                         // "ab" give the same key. An entry with no '=' throws here. The catch
                         // below then shows the error, and entries already added stay loaded.
@@ -108,14 +107,13 @@ namespace VelneNor
                         // no value.
                         appearencesOfChar /= 2;
 
-                        string[] valueStringForKey = new string[0];
-                        valueStringForKey = new string[appearencesOfChar];
+                        string[] valueStringForKey = new string[appearencesOfChar];
                         for (int k = 0; k < appearencesOfChar; k++)
                         {
                             currentLine = currentLine.Remove(0, currentLine.IndexOf("\"") + 1);
                             // A value runs to the next quote, so it cannot contain a quote itself.
                             // A literal backslash-n becomes a real line break.
-                            string valueForKey = currentLine.Substring(0, currentLine.IndexOf("\"")).Replace("\\n",Environment.NewLine.ToString());
+                            string valueForKey = currentLine.Substring(0, currentLine.IndexOf("\"")).Replace("\\n",Environment.NewLine);
                             currentLine = currentLine.Remove(0, currentLine.IndexOf("\"") + 1);
                             valueStringForKey[k] = valueForKey;
                         }
@@ -386,9 +384,8 @@ namespace VelneNor
 
         private byte[] godzinaRozpoczeciaNasluchu()
         {
-            ushort span = 0;
             // Start time in 2-second units, e.g. 6:30 gives 6*1800 + 30*30 = 11700.
-            span = (ushort)(nudNasluchOdGodziny.Value*1800 + nudNasluchOdMinuty.Value*30);
+            ushort span = (ushort)(nudNasluchOdGodziny.Value*1800 + nudNasluchOdMinuty.Value*30);
 
             byte[] temp = new byte[2];
             temp[0] = (byte)(span & 0xFF);
@@ -398,8 +395,7 @@ namespace VelneNor
 
         private byte[] EthernetgodzinaRozpoczeciaNasluchu()
         {
-            ushort span = 0;
-            span = (ushort)(nudNasluchOdGodzinyEthernet.Value * 1800 + nudNasluchOdMinutyEthernet.Value * 30);
+                        ushort span = (ushort)(nudNasluchOdGodzinyEthernet.Value * 1800 + nudNasluchOdMinutyEthernet.Value * 30);
 
             byte[] temp = new byte[2];
             temp[0] = (byte)(span & 0xFF);
@@ -409,10 +405,9 @@ namespace VelneNor
 
         private byte[] godzinaZakonczeniaNasluchu()
         {
-            ushort span = 0;
             // The extra 15 units (30 seconds) let the window cover the whole end minute, e.g.
             // 18:00 gives 32415.
-            span = (ushort)(nudNasluchDoGodziny.Value * 1800 + nudNasluchDoMinuty.Value * 30 + 15);
+            ushort span = (ushort)(nudNasluchDoGodziny.Value * 1800 + nudNasluchDoMinuty.Value * 30 + 15);
 
             byte[] temp = new byte[2];
             temp[0] = (byte)(span & 0xFF);
@@ -422,8 +417,7 @@ namespace VelneNor
 
         private byte[] EthernetgodzinaZakonczeniaNasluchu()
         {
-            ushort span = 0;
-            span = (ushort)(nudNasluchDoGodzinyEthernet.Value * 1800 + nudNasluchDoMinutyEthernet.Value * 30 + 15);
+                        ushort span = (ushort)(nudNasluchDoGodzinyEthernet.Value * 1800 + nudNasluchDoMinutyEthernet.Value * 30 + 15);
 
             byte[] temp = new byte[2];
             temp[0] = (byte)(span & 0xFF);
@@ -433,9 +427,8 @@ namespace VelneNor
 
         private byte[] godzinaRozpoczeciaRetransmisji()
         {
-            ushort span = 0;
             // Whole hours only; minutes are not part of the retransmission start.
-            span = (ushort)(nudRetransmisjaOdGodziny.Value * 1800);
+            ushort span = (ushort)(nudRetransmisjaOdGodziny.Value * 1800);
 
             byte[] temp = new byte[2];
             temp[0] = (byte)(span & 0xFF);
@@ -445,8 +438,7 @@ namespace VelneNor
 
         private byte[] EthernetgodzinaRozpoczeciaTransmisji()
         {
-            ushort span = 0;
-            span = (ushort)(nudTransmisjaEthernetOdGodziny.Value * 1800);
+                        ushort span = (ushort)(nudTransmisjaEthernetOdGodziny.Value * 1800);
 
             byte[] temp = new byte[2];
             temp[0] = (byte)(span & 0xFF);
@@ -456,8 +448,7 @@ namespace VelneNor
 
         private byte[] godzinaZakonczeniaRetransmisji()
         {
-            ushort span = 0;
-            span = (ushort)(nudRetransmisjaDoGodziny.Value * 1800);
+                        ushort span = (ushort)(nudRetransmisjaDoGodziny.Value * 1800);
             // Ends 4 seconds (two units) before the hour, e.g. 24 gives 43198. Hour 0 stays 0.
             if (span > 2)
             {
@@ -472,9 +463,8 @@ namespace VelneNor
 
         private byte[] EthernetgodzinaZakonczeniaTransmisji()
         {
-            ushort span = 0;
             // Whole hours with no end offset, unlike godzinaZakonczeniaRetransmisji.
-            span = (ushort)(nudTransmisjaEthernetDoGodziny.Value * 1800);
+            ushort span = (ushort)(nudTransmisjaEthernetDoGodziny.Value * 1800);
 
             byte[] temp = new byte[2];
             temp[0] = (byte)(span & 0xFF);
@@ -816,8 +806,7 @@ namespace VelneNor
         private byte[] EthernetPortZrodlowyIP()
         {
             // Low byte first, e.g. port 502 is sent as 0xF6, 0x01.
-            ushort IPport = 0;
-            IPport = (ushort)nudMikroKONIP_Port.Value;
+            ushort IPport = (ushort)nudMikroKONIP_Port.Value;
 
             byte[] temp = new byte[2];
             temp[0] = (byte)(IPport & 0xFF);
@@ -827,8 +816,7 @@ namespace VelneNor
 
         private byte[] EthernetPortDocelowyIP()
         {
-            ushort IPport = 0;
-            IPport = (ushort)nudHostIP_Port.Value;
+            ushort IPport = (ushort)nudHostIP_Port.Value;
 
             byte[] temp = new byte[2];
             temp[0] = (byte)(IPport & 0xFF);

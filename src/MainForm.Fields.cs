@@ -314,12 +314,7 @@ namespace VelneNor
             
             // Both result bytes are the one's complement of the remainder, high byte first. For
             // example, remainder 0x1234 gives { 0xED, 0xCB }.
-            byte bytek = (byte) ~(remainder >> 8);
-            byte bytek2 = (byte) ~(remainder & 0xff);
-            byte[] bajty = new byte[2];
-            bajty[0] = bytek;
-            bajty[1] = bytek2;
-            return bajty;
+            return new byte[] { (byte) ~(remainder >> 8), (byte) ~(remainder & 0xff) };
         }
 
         //Metoda odpowiedzialna za wygenerowanie tabeli CRC (implementacja algorytmu CCITT) Dla wielomianu 0x3D65

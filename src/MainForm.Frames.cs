@@ -62,7 +62,6 @@ namespace VelneNor
                 _dzienRozpoczeciaRetransmisji = new byte[] { dzienRozpoczeciaRetransmisji() };
                 _dzienZakonczeniaRetransmisji = new byte[] { dzienZakonczeniaRetransmisji() };
                 _miesiaceRetransmisji = miesiaceRetransmisji();
-                _dniTygodniaRetransmisja =  new byte[] { dniTygodniaRetransmisja() };
                 _dniTygodniaRetransmisja = new byte[] { dniTygodniaRetransmisja() };
 
                 _mocNadajnika = new byte[] { mocNadajnika() };
@@ -278,7 +277,7 @@ namespace VelneNor
 
             // Command 4C is configuration package 1. The configuration id and the function id
             // always follow it, before any optional section.
-            ramka.Append("B24C");;
+            ramka.Append("B24C");
             ramka.Append(ByteToHexWithoutSpace(_IdentyfikatorKonfiguracjiConfig1));
             ramka.Append(ByteToHexWithoutSpace(_IdentyfikatorFunkcji));
 

@@ -42,7 +42,7 @@ namespace VelneNor
                     if (bufferCount > 0 && bufferCount >= komunikatDlugosc)
                     while (bufor.Length > 0 && bufor.Length >= bufor[0] + 3)
                     {
-                        komunikatDlugosc = (int)bufor[0] + 3;
+                        komunikatDlugosc = bufor[0] + 3;
 
                         //odczytujemy pierwsze poprawne dane
                         byte[] paczka = new byte[komunikatDlugosc]; //calkowita dlugosc
@@ -241,7 +241,7 @@ namespace VelneNor
                                             str.Append((TranslateCurrent("langMessageDataKonfiguracjiParametrowCharakterystycznych") + ": ").PadRight(tabLength) + PodajDate(paczka[26] + 256 * paczka[27]) + "\n");
                                             str.Append((TranslateCurrent("langGrDataRozpoczeciaPracy") + ": ").PadRight(tabLength) + PodajDate(paczka[28] + 256 * paczka[29]) + "\n");
                                             gridData.Append(PodajDate(paczka[28] + 256 * paczka[29]) + "|");
-                                            byte flagi = (byte)(paczka[30]); //DST flag not byte[31]
+                                            byte flagi = paczka[30]; //DST flag not byte[31]
                                             str.Append((TranslateCurrent("langChDezaktywacjaCzasLetni") + ": ").PadRight(tabLength) + ((byte)(flagi & (0x01)) == (0x01) ? TranslateCurrent("langWlaczone") : TranslateCurrent("langWylaczone")) + "\n\n");
                                             gridData.Append(((byte)(flagi & (0x01)) == (0x01) ? 1 : 0).ToString() + "|");
 

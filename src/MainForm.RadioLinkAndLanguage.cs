@@ -168,7 +168,7 @@ namespace VelneNor
                             if (pakiet[11] == 0xF6 && pakiet.Length > 41) // receive STATUS
                             {
                                 listaKomunikatow.Add(DateTime.Now.ToLongTimeString() + "." + DateTime.Now.Millisecond.ToString("D3") + " <== " + ssn + " UKON STATUS " + ByteToHex(pakiet) + "\n");
-                                System.Text.StringBuilder sb = new System.Text.StringBuilder("|||STATUS|||" + TranslateCurrent("langStatus") + " " + ssn + ": " + SlowoStatusowe((ushort)((UInt16)pakiet[12] + pakiet[13] * 256)));
+                                System.Text.StringBuilder sb = new System.Text.StringBuilder("|||STATUS|||" + TranslateCurrent("langStatus") + " " + ssn + ": " + SlowoStatusowe((ushort)(pakiet[12] + pakiet[13] * 256)));
                                 // The time field is doubled before it is passed to PodajCzas. A
                                 // raw value of 1800 is passed as 3600.
                                 sb.Append("\n" + TranslateCurrent("langMessageDataICzasWUrzadzeniu") + ": " + PodajDate(pakiet[16] + pakiet[17] * 256) + " " + PodajCzas(2 * (pakiet[14] + pakiet[15] * 256)) + "\n");
@@ -190,8 +190,8 @@ namespace VelneNor
                                 // Supply voltage arrives in millivolts. A raw value of 3600
                                 // displays as 3.6V.
                                 sb.Append(TranslateCurrent("langMessageAktualneNapiecieZasilania") + ": " + ((Double)(pakiet[22] + pakiet[23] * 256) / 1000).ToString() + "V\n");
-                                sb.Append(TranslateCurrent("langMessageIloscZuzytejEnergii") + ": " + ((Double)(pakiet[24] + pakiet[25] * 256)).ToString() + "mAh\n");
-                                sb.Append(TranslateCurrent("langMessageIloscZapisanychKomunikatow") + ": " + ((Double)(pakiet[28] + pakiet[29] * 256)).ToString() + "\n");
+                                sb.Append(TranslateCurrent("langMessageIloscZuzytejEnergii") + ": " + (pakiet[24] + pakiet[25] * 256) + "mAh\n");
+                                sb.Append(TranslateCurrent("langMessageIloscZapisanychKomunikatow") + ": " + (pakiet[28] + pakiet[29] * 256) + "\n");
                                 sb.Append(TranslateCurrent("langMessageDataKonfiguracjiParametrowCharakterystycznych") + ": " + PodajDate(pakiet[32] + pakiet[33] * 256) + "\n");
                                 sb.Append(TranslateCurrent("langMessageDataKonfiguracjiBazySygnatur") + ": " + PodajDate(pakiet[34] + pakiet[35] * 256) + "\n");
                                 listaKomunikatow.Add(sb.ToString());

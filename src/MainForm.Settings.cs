@@ -24,8 +24,7 @@ namespace VelneNor
         private void ustawKonfiguracjeWgZapisanegoCiagu(string Konfiguracja)
         {
             char SpecChar = ';';
-            string[] paramI;
-            paramI = Konfiguracja.Split(SpecChar);
+            string[] paramI = Konfiguracja.Split(SpecChar);
             // A flag field counts as set only when it is exactly "1". Any other text, including
             // "", "0" or " 1", clears the checkbox.
             if (paramI[2].CompareTo("1") == 0) chAktualizacjaParametrowPracy.Checked = true; else chAktualizacjaParametrowPracy.Checked = false;
@@ -327,7 +326,7 @@ namespace VelneNor
                 // current values.
                 konfiguracja = Klucz.GetValue("Configuration").ToString();
             }
-            catch { };
+            catch { }
             Klucz.Close();
             // An empty string means nothing was stored, so parsing is skipped.
             if (konfiguracja.Length > 0)
@@ -546,10 +545,10 @@ namespace VelneNor
                     comPortIR.PortName = cboPortIR.Text;
                     // The line settings are fixed here rather than taken from the form: 8 data
                     // bits, one stop bit and no parity.
-                    comPortIR.BaudRate = int.Parse("115200");
-                    comPortIR.DataBits = int.Parse("8");
-                    comPortIR.StopBits = (StopBits)Enum.Parse(typeof(StopBits), "1");
-                    comPortIR.Parity = (Parity)Enum.Parse(typeof(Parity), "0");
+                    comPortIR.BaudRate = 115200;
+                    comPortIR.DataBits = 8;
+                    comPortIR.StopBits = StopBits.One;
+                    comPortIR.Parity = Parity.None;
 
                     bool bPortOk = true;
 

@@ -163,8 +163,7 @@ namespace VelneNor
             // added to them, and Cancel stops.
             if (gvSygnatury.RowCount > 0)
             {
-                DialogResult wybor;
-                wybor = MessageBox.Show(TranslateCurrent("langQuestionDeleteSignatures"), TranslateCurrent("langWarning"), MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
+                DialogResult wybor = MessageBox.Show(TranslateCurrent("langQuestionDeleteSignatures"), TranslateCurrent("langWarning"), MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
                 if (wybor == DialogResult.Cancel)
                     cancel = true;
                 else if (wybor == DialogResult.No)
@@ -215,8 +214,7 @@ namespace VelneNor
             przypiszAutomatycznieBloki();
             if (liczbaWybranychSygnatur() > 0)
             {
-                DialogResult wybor;
-                wybor = MessageBox.Show(TranslateCurrent("langSignaturesWillBeOverwrited"), TranslateCurrent("langWarning"), MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+                DialogResult wybor = MessageBox.Show(TranslateCurrent("langSignaturesWillBeOverwrited"), TranslateCurrent("langWarning"), MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                 if (wybor == DialogResult.Yes)
                 {
                     rtbLog.Clear();
@@ -361,8 +359,7 @@ namespace VelneNor
             bool cancel = false;
             if (gvSygnatury.RowCount > 0)
             {
-                DialogResult wybor;
-                wybor = MessageBox.Show(TranslateCurrent("langQuestionDeleteSignatures"), TranslateCurrent("langWarning"), MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
+                DialogResult wybor = MessageBox.Show(TranslateCurrent("langQuestionDeleteSignatures"), TranslateCurrent("langWarning"), MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
                 if (wybor == DialogResult.Cancel)
                     cancel = true;
                 else if (wybor == DialogResult.No)
@@ -412,11 +409,10 @@ namespace VelneNor
                     else if(line != "" && (line.Length > 0 && line[0] != '#'))
                     {
                         //Wczytaj dane z edytowalnych komórek
-                        string[] pole;
                         // Quotes are removed before splitting, so a quoted field must not contain
                         // a semicolon.
                         string e = line.Replace("\"", "");
-                        pole = e.Split(";".ToCharArray());//dzielę ciąg wg średników
+                        string[] pole = e.Split(';');//dzielę ciąg wg średników
                         // Seven fields fill the grid without a block column. Any other count reads
                         // pole[7] and needs at least eight fields, or it throws.
                         if (pole.Length == 7)
@@ -453,9 +449,8 @@ namespace VelneNor
                     else if (line != "" && (line.Length > 0 && line[0] != '#'))
                     {
                         //Wczytaj dane z edytowalnych komórek
-                        string[] pole;
                         string e = line.Replace("\"", "");
-                        pole = e.Split(";".ToCharArray());//dzielę ciąg wg średników
+                        string[] pole = e.Split(';');//dzielę ciąg wg średników
                         // Eight fields mean an RKP allocator with its number in pole[1]. Nine
                         // fields mean a water meter with its number in pole[2]. Lines with any
                         // other field count are ignored.
@@ -494,9 +489,8 @@ namespace VelneNor
                     else if (line != "" && (line.Length > 0 && line[0] != '#'))
                     {
                         //Wczytaj dane z edytowalnych komórek
-                        string[] pole;
                         string e = line.Replace("\"", "");
-                        pole = e.Split(";".ToCharArray());//dzielę ciąg wg średników
+                        string[] pole = e.Split(';');//dzielę ciąg wg średników
                         // Lines with fewer than seven fields are ignored.
                         if (pole.Length < 7)
                             continue;
@@ -515,7 +509,7 @@ namespace VelneNor
             {
                 SaveFileDialog save = new SaveFileDialog();
                 save.DefaultExt = ".csv";
-                save.Filter = TranslateCurrent("langLista") + " (*.csv)|*.csv"; ;
+                save.Filter = TranslateCurrent("langLista") + " (*.csv)|*.csv";
                 save.AddExtension = true;
                 save.RestoreDirectory = true;
                 save.Title = TranslateCurrent("langWhereToSaveList");
@@ -536,7 +530,7 @@ namespace VelneNor
                             wiersz += kol.HeaderText + ";";
                     }//for
                     wiersz = wiersz.Substring(0, wiersz.Length - 1);
-                    wiersz += System.Environment.NewLine.ToString();
+                    wiersz += System.Environment.NewLine;
                     foreach (DataGridViewRow row in this.gvSygnatury.Rows)
                     {
                         foreach (DataGridViewCell cell in row.Cells)
@@ -577,16 +571,15 @@ namespace VelneNor
                                 }
                             }
                         }//foreach (DataGridViewCell cell in row.Cells)
-                        wiersz += System.Environment.NewLine.ToString();
+                        wiersz += System.Environment.NewLine;
                     }//foreach (DataGridViewRow row in this.gvSygnatury.Rows) 
                     // An extra empty line is added at the end. The reader skips empty lines.
-                    wiersz = wiersz.Substring(0, wiersz.Length) + System.Environment.NewLine.ToString();
+                    wiersz += System.Environment.NewLine;
                     TextWriter tw = new StreamWriter(save.FileName);
                     tw.Write(wiersz);
                     tw.Close();
                 }
                 save.Dispose();
-                save = null;
             }
         }//btZapiszDane_Click
         //Zmiana ilosći sygnatur w gvSygnatury

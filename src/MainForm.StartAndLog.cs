@@ -240,7 +240,7 @@ namespace VelneNor
         
         /// <summary>
         /// Toggles the main serial port at fixed settings of 9600 baud, 8 data bits, one stop bit
-        /// and no parity. Parity "0" parses to Parity.None.
+        /// and no parity.
         /// </summary>
         private void btPortONOFF_Click(object sender, EventArgs e)
         {
@@ -249,10 +249,10 @@ namespace VelneNor
                 if (portWlaczony == false)
                 {
                     comPort.PortName = cboPort.Text;
-                    comPort.BaudRate = System.Int32.Parse("9600");
-                    comPort.DataBits = System.Int32.Parse("8");
-                    comPort.StopBits = (StopBits)Enum.Parse(typeof(StopBits), "1");
-                    comPort.Parity = (Parity)Enum.Parse(typeof(Parity), "0");
+                    comPort.BaudRate = 9600;
+                    comPort.DataBits = 8;
+                    comPort.StopBits = StopBits.One;
+                    comPort.Parity = Parity.None;
                     bool OpenResult = true;
                     try
                     {
@@ -498,7 +498,7 @@ namespace VelneNor
             msg = msg.Replace(" ", "");
             byte[] comBuffer = new byte[msg.Length / 2];
             for (int i = 0; i < msg.Length; i += 2)
-                comBuffer[i / 2] = (byte)Convert.ToByte(msg.Substring(i, 2), 16);
+                comBuffer[i / 2] = Convert.ToByte(msg.Substring(i, 2), 16);
             return comBuffer;
         }
 
