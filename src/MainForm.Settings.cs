@@ -403,13 +403,13 @@ namespace VelneNor
         private byte[] EthernetPoint()
         {
             //wypełnienie tablicy zerami
-            byte[] EthernetPoint = new byte[8];
+            byte[] point = new byte[8];
             // Returns exactly 8 bytes whatever the text length. Longer text is cut to its first 8
             // characters, and shorter text is padded with zero bytes. For example "ab" gives 0x61
             // 0x62 0 0 0 0 0 0.
             for (int i = 0; i < 8; i++)
             {
-                EthernetPoint[i] = 0;
+                point[i] = 0;
             }
             //wpisanie do utworzonej tablicy wartości pobranych z pola wpisania adresu
             for (int j = 0; j < 8; j++)
@@ -421,21 +421,21 @@ namespace VelneNor
                 }
                 // The cast keeps only the low 8 bits of each UTF-16 character. Input limited by
                 // tbPoint_KeyPress is ASCII, so the byte equals the character code.
-                EthernetPoint[j] = (byte)tbPoint.Text[j];
+                point[j] = (byte)tbPoint.Text[j];
             }
-            return EthernetPoint;
+            return point;
         }
 
         //Tworzenie ciągu znaków adresu
         private byte[] EthernetDomain()
         {
             //wypełnienie tablicy zerami
-            byte[] EthernetPointDomain = new byte[22];
+            byte[] domena = new byte[22];
             // Same scheme as EthernetPoint, but the result is fixed at 22 bytes. Text longer than
             // 22 characters is truncated.
             for (int i = 0; i < 22; i++)
             {
-                EthernetPointDomain[i] = 0;
+                domena[i] = 0;
             }
             //wpisanie do utworzonej tablicy wartości pobranych z pola wpisania adresu
             for (int j = 0; j < 22; j++)
@@ -447,9 +447,9 @@ namespace VelneNor
                 }
                 // Only the low byte of each character is kept. The allowed input characters are
                 // ASCII.
-                EthernetPointDomain[j] = (byte)tbDomainName.Text[j];
+                domena[j] = (byte)tbDomainName.Text[j];
             }
-            return EthernetPointDomain;
+            return domena;
         }
 
         private void btPointToHex_Click(object sender, EventArgs e)

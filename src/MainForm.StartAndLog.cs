@@ -73,7 +73,7 @@ namespace VelneNor
         /// synchronizing object. The error is therefore queued for timerPrzerwanie_Tick rather than
         /// written to a control here.
         /// </summary>
-        private void _timer_Elapsed(object sender, ElapsedEventArgs e)
+        private void czasomierz_Elapsed(object sender, ElapsedEventArgs e)
         {
             // To set timer off
             czasomierz.Stop();
@@ -85,7 +85,7 @@ namespace VelneNor
             // A 2.5 s reply timeout. It is created stopped, and something else has to start it per
             // request.
             czasomierz = new System.Timers.Timer(2500.0);
-            czasomierz.Elapsed += new ElapsedEventHandler(_timer_Elapsed);
+            czasomierz.Elapsed += new ElapsedEventHandler(czasomierz_Elapsed);
             czasomierz.Enabled = false;
 
             timer_Transmisja = new System.Timers.Timer(timeout_miliseconds); // wait for transmission ends

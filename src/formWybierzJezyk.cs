@@ -11,7 +11,7 @@ namespace VelneNor
     public partial class formWybierzJezyk : Form
     {
         /// <summary>
-        /// Each handler writes a fixed code into this form's wybranoJezyk and then closes the
+        /// Each handler writes a fixed code into the main form's wybranoJezyk and then closes the
         /// dialog: 0 Polish, 1 English, 2 Italian, 3 French, 4 Spanish, 5 Czech.
         /// </summary>
         MainForm m_parent;

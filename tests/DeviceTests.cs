@@ -7,7 +7,7 @@ using Xunit;
 
 namespace VelneNor.Tests
 {
-    /// <summary>The device jobs, over the ptys, with the repeater stand-in on the other ends.</summary>
+    /// <summary>The exchanges with the device, over the ptys, with the repeater stand-in on the other ends.</summary>
     public class DeviceTests
     {
         internal static void OpenIr(App app, string port = Device.Ir)

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace VelneNor.Tests
 {
-    /// <summary>The rules the device jobs rest on, through the program's own methods.</summary>
+    /// <summary>The rules the exchanges with the device rest on, through the program's own methods.</summary>
     public class RulesTests
     {
         static string Hex(object bytes) { return BitConverter.ToString((byte[])bytes).Replace("-", ""); }
