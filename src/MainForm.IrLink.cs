@@ -822,8 +822,6 @@ namespace VelneNor
 
                                                 str.Append((TranslateCurrent("langDniTygodnia") + " ").PadRight(tabLength) + tydzienMask + "\n\n");
 
-                                                flagi = paczka[30];
-
                                                 str.Append((TranslateCurrent("langNetworkSettingsDHCP") + ": ").PadRight(tabLength) + (((byte)(flagi & (0x04)) == (0x04)) ? TranslateCurrent("langWylaczone") : TranslateCurrent("langWlaczone")) + "\n");
                                                 gridData.Append((((byte)(flagi & (0x04)) == (0x04)) ? "0" : "1") + "|");
 
